@@ -38,7 +38,7 @@ namespace FENRAVEL
                     // as read.
                     Bitmap clonedBitmap = originalBitmap.Clone(rect, PixelFormat.Format24bppRgb);
                     ///http://stackoverflow.com/questions/2265910/convert-an-image-to-grayscale
-                    BitmapData bmpData = clonedBitmap.LockBits(rect, ImageLockMode.ReadWrite, clonedBitmap.PixelFormat);
+                    BitmapData bmpData = clonedBitmap.LockBits(rect, ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
 
                     IntPtr scanPtr = bmpData.Scan0;
                     // Stride is the row length rounded up to a multiple of four, 368 bytes for 122
@@ -96,7 +96,7 @@ namespace FENRAVEL
             Rectangle rect = new Rectangle(0, 0, originalBitmap.Width, originalBitmap.Height);
             Bitmap clonedBitmap = originalBitmap.Clone(rect, PixelFormat.Format24bppRgb);
             ///http://stackoverflow.com/questions/2265910/convert-an-image-to-grayscale
-            BitmapData bmpData = clonedBitmap.LockBits(rect, ImageLockMode.ReadWrite, clonedBitmap.PixelFormat);
+            BitmapData bmpData = clonedBitmap.LockBits(rect, ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
 
             IntPtr scanPtr = bmpData.Scan0;
             int scanLen = bmpData.Stride * clonedBitmap.Height;
@@ -146,7 +146,7 @@ namespace FENRAVEL
             Rectangle rect = new Rectangle(0, 0, originalBitmap.Width, originalBitmap.Height);
             Bitmap clonedBitmap = originalBitmap.Clone(rect, PixelFormat.Format24bppRgb);
             ///http://stackoverflow.com/questions/2265910/convert-an-image-to-grayscale
-            BitmapData bmpData = clonedBitmap.LockBits(rect, ImageLockMode.ReadWrite, clonedBitmap.PixelFormat);
+            BitmapData bmpData = clonedBitmap.LockBits(rect, ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
 
             int width = bmpData.Width;
             int height = bmpData.Height;
@@ -335,7 +335,7 @@ namespace FENRAVEL
             // The parameter now refers to a clone, so the thresholding below never writes into the
             // caller's bitmap.
             imgSource = imgSource.Clone(rect, PixelFormat.Format24bppRgb);
-            BitmapData bmpData = imgSource.LockBits(rect, ImageLockMode.ReadWrite, imgSource.PixelFormat);
+            BitmapData bmpData = imgSource.LockBits(rect, ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
             
 
             IntPtr scanPtr = bmpData.Scan0;
@@ -371,7 +371,7 @@ namespace FENRAVEL
 
 
             int locationInOledBuffer = 0;
-            for (int i = 0; i < bitsImageSource.Length - 3; i += 3)
+            for (int i = 0; i <= bitsImageSource.Length - 3; i += 3)
             {
                 int currY = i / bmpData.Stride;
                 // The row and column checks keep the index within 0..487 even for a larger source
@@ -417,7 +417,7 @@ namespace FENRAVEL
 
             Rectangle rect = new Rectangle(0, 0, imgBitmapSource.Width, imgBitmapSource.Height);
             Bitmap cloneBitmap = imgBitmapSource.Clone(rect, PixelFormat.Format24bppRgb);
-            BitmapData bmpData = cloneBitmap.LockBits(rect, ImageLockMode.ReadWrite, cloneBitmap.PixelFormat);
+            BitmapData bmpData = cloneBitmap.LockBits(rect, ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
 
             IntPtr scanPtr = bmpData.Scan0;
             int scanLen = bmpData.Stride * cloneBitmap.Height;
@@ -436,7 +436,7 @@ namespace FENRAVEL
 
             }
 
-            for (int i = 0; i < bitsImageSource.Length - 6; i += 6)
+            for (int i = 0; i <= bitsImageSource.Length - 6; i += 6)
             {
                
                
@@ -472,7 +472,7 @@ namespace FENRAVEL
 
             Rectangle rect = new Rectangle(0, 0, imgBitmapSource.Width, imgBitmapSource.Height);
             Bitmap cloneBitmap = imgBitmapSource.Clone(rect, PixelFormat.Format24bppRgb);
-            BitmapData bmpData = cloneBitmap.LockBits(rect, ImageLockMode.ReadWrite, cloneBitmap.PixelFormat);
+            BitmapData bmpData = cloneBitmap.LockBits(rect, ImageLockMode.ReadWrite, PixelFormat.Format24bppRgb);
 
             IntPtr scanPtr = bmpData.Scan0;
             int scanLen = bmpData.Stride * cloneBitmap.Height;
