@@ -9,6 +9,29 @@ namespace FENRAVEL
     [Serializable]
     public class Alert
     {
+        public enum alertIndex
+        {
+            ALERT_INDEX_TEMPERATURE_OUTSIDE = 0,
+            ALERT_INDEX_TEMPERATURE_ENGINE = 1,
+            ALERT_INDEX_TEMPERATURE_OIL = 2,
+            ALERT_INDEX_TEMPERATURE_USER1 = 3,
+            ALERT_INDEX_TEMPERATURE_USER2 = 4,
+            ALERT_INDEX_BATTERY_VOLTAGE = 5,
+            ALERT_INDEX_OVERPRESSURE = 6,
+            ALERT_INDEX_PRESSURE_OIL = 7,
+            ALERT_INDEX_AFR = 8,
+            ALERT_INDEX_EGT = 9,
+            ALERT_INDEX_DISTANCE_REFUEL = 10,
+            ALERT_INDEX_SPEED_LIMIT = 11
+        }
+
+        public enum alertGateIndex
+        {
+            ALERT_GATE_OIL = 0,
+            ALERT_GATE_AFR = 1,
+            ALERT_GATE_FUELP = 2
+        }
+
         /// <summary>
         /// Byte layout sent to the device: the high nibble holds the condition index (0x00 to
         /// 0x40), the low nibble the secondary parameter (0 or 1).

@@ -11,6 +11,115 @@ namespace FENRAVEL
     [Serializable]
     public class Dane
     {
+        public enum analogType
+        {
+            ANALOG_IN_DISABLED = 0,
+            ANALOG_IN_OSCILLOSCOPE = 1,
+            ANALOG_IN_LAMBDAO2SENSOR = 2,
+            ANALOG_IN_AFR = 3,
+            ANALOG_IN_AFR2 = 4,
+            ANALOG_IN_PRESSURE_BOOST = 5,
+            ANALOG_IN_PRESSURE_OIL = 6,
+            ANALOG_IN_PRESSURE_CR = 7,
+            ANALOG_IN_EGT = 8,
+            ANALOG_IN_EGT2 = 9,
+            ANALOG_IN_EGT3 = 10,
+            ANALOG_IN_EGT4 = 11,
+            ANALOG_IN_NTC1 = 12,
+            ANALOG_IN_NTC2 = 13,
+            ANALOG_IN_NTC3 = 14,
+            ANALOG_IN_FUEL_LEVEL = 15,
+            ANALOG_IN_GEAR_SENSOR = 16,
+            ANALOG_IN_EGT5 = 17,
+            ANALOG_IN_EGT6 = 18,
+            ANALOG_IN_ETHANOL = 20,
+            ANALOG_IN_CURRENT = 21,
+            ANALOG_IN_TPS = 22
+        }
+
+        public enum adcInScaleType
+        {
+            ADC_IN_SCALE_1_6 = 0,
+            ADC_IN_SCALE_1_1 = 1,
+            ADC_IN_SCALE_2_1 = 2,
+            ADC_IN_SCALE_3_1 = 3,
+            ADC_IN_SCALE_6_1 = 6,
+            ADC_IN_SCALE_8_1 = 8,
+            ADC_IN_SCALE_10_1 = 10,
+            ADC_IN_SCALE_16_1 = 16,
+            ADC_IN_SCALE_32_1 = 32,
+            ADC_IN_SCALE_40_1 = 40
+        }
+
+        public enum serviceFuncType
+        {
+            OFF = 0,
+            INPUT_1 = 1,
+            INPUT_2 = 2,
+            INPUT_3 = 3,
+            INPUT_4 = 4,
+            MILEAGE_24H = 5,
+            MILEAGE_PERIOD = 6,
+            MILEAGE_TACHO1 = 7,
+            MILEAGE_TACHO2 = 8,
+            MOTOHOURS_TACHO1 = 9,
+            MOTOHOURS_TACHO2 = 10,
+            FIREWOOD_TACHO1 = 11,
+            FIREWOOD_TACHO2 = 12,
+            ENGINE_STARTUPS = 13,
+            DATE_SINGLE = 14,
+            DATE_RECURRING = 15,
+            DATE_SINGLE_CHARGE = 16
+        }
+
+        public enum userScreen1ConfigULValues
+        {
+            USER_SCREEN_EGT_TEMP = 1,
+            USER_SCREEN_EGT2_TEMP = 6,
+            USER_SCREEN_EGT3_TEMP = 7,
+            USER_SCREEN_EMPTY = 8,
+            USER_SCREEN_OIL_PRESS = 16,
+            USER_SCREEN_OIL_PRESS_VOLTAGE = 17,
+            USER_SCREEN_EGT4_TEMP = 19,
+            USER_SCREEN_EGT5_TEMP = 20,
+            USER_SCREEN_BOOST = 21,
+            USER_SCREEN_BOOST_VOLTAGE = 22,
+            USER_SCREEN_FUELPRESS = 23,
+            USER_SCREEN_FUELPRESS_VOLTAGE = 24,
+            USER_SCREEN_CRPRESS = 25,
+            USER_SCREEN_CRPRESS_VOLTAGE = 26,
+            USER_SCREEN_TEMP_1 = 29,
+            USER_SCREEN_TEMP_2 = 30,
+            USER_SCREEN_TEMP_3 = 31
+        }
+
+        public enum userScreen1ConfigURValues
+        {
+            USER_SCREEN_EGT_TEMP = 1,
+            USER_SCREEN_EGT2_TEMP = 6,
+            USER_SCREEN_EGT3_TEMP = 7,
+            USER_SCREEN_EMPTY = 8,
+            USER_SCREEN_OIL_PRESS = 16,
+            USER_SCREEN_OIL_PRESS_VOLTAGE = 17,
+            USER_SCREEN_EGT4_TEMP = 19,
+            USER_SCREEN_EGT5_TEMP = 20,
+            USER_SCREEN_BOOST = 21,
+            USER_SCREEN_BOOST_VOLTAGE = 22,
+            USER_SCREEN_FUELPRESS = 23,
+            USER_SCREEN_FUELPRESS_VOLTAGE = 24,
+            USER_SCREEN_CRPRESS = 25,
+            USER_SCREEN_CRPRESS_VOLTAGE = 26,
+            USER_SCREEN_TEMP_1 = 29,
+            USER_SCREEN_TEMP_2 = 30,
+            USER_SCREEN_TEMP_3 = 31
+        }
+
+        public enum rpmModeNames
+        {
+            RPM_MODE_COIL = 0,
+            RPM_MODE_INJ_CONTROL_SIGNAL = 1
+        }
+
         // identification
         public byte[] firmware;
         public bool utcompPro;
@@ -293,5 +402,63 @@ namespace FENRAVEL
         public uint flashNumBytesToWrite;
         public List<byte> customGraphics;
         public List<byte> flashImage;
+
+        public Dane()
+        {
+            alertConfig = new Alert[12];
+            for (int i = 0; i < alertConfig.Length; i++)
+            {
+                alertConfig[i] = new Alert();
+            }
+            gear = new Gear();
+
+            adcInAdc1Name = "";
+            adcInAdc2Name = "";
+            adcInAdc3Name = "";
+            adcInAdc4Name = "";
+            adcInAdc5Name = "";
+            adcInAdcVcc1Name = "";
+            adcInAdcVcc2Name = "";
+
+            splashTextLine1 = "";
+            splashTextLine2 = "";
+            splashTextLine3 = "";
+            splashTextLine4 = "";
+            splashLogo122x32 = new List<byte>();
+            splashLogo256x64 = new List<byte>();
+
+            service1Name = "";
+            service2Name = "";
+            service3Name = "";
+            service4Name = "";
+            service5Name = "";
+            service6Name = "";
+            service7Name = "";
+            service8Name = "";
+
+            customGraphics = new List<byte>();
+        }
+
+        /// <summary>
+        /// A record saved before the fuel-pressure alert existed comes back from BinaryFormatter
+        /// with all of its fuel alert fields at 0. Such a record gets the form's defaults: alert
+        /// off, range 0 (step 0.1), lower 2.5, upper 6.0, hysteresis 0.3, and the fuel gate on for
+        /// the engine condition (its load gate stays off). A record with any fuel alert field set
+        /// is left as it is.
+        /// </summary>
+        public void FuelAlertDefaultsIfEmpty()
+        {
+            if ((alertFuelMode != 0) || (alertFuelRange != 0) || (alertFuelLower != 0) || (alertFuelUpper != 0) || (alertFuelHysteresis != 0))
+            {
+                return;
+            }
+
+            // Mode 0 (alert off) and range 0 are already in place; the limits are stored in
+            // steps of 0.1.
+            alertFuelLower = 25;
+            alertFuelUpper = 60;
+            alertFuelHysteresis = 3;
+            alertGateEngineMask |= (byte)(1 << (int)Alert.alertGateIndex.ALERT_GATE_FUELP);
+        }
     }
 }

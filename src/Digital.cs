@@ -22,7 +22,9 @@ namespace FENRAVEL
             /// <summary>
             /// The only output type; it still takes the next value in sequence, 10.
             /// </summary>
-            DIGITAL_OUT_CONTROL_RELAY
+            DIGITAL_OUT_CONTROL_RELAY,
+            DIGITAL_IN_ETHANOL,
+            DIGITAL_IN_CURRENT
         }
     }
 }

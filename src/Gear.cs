@@ -6,6 +6,12 @@ namespace FENRAVEL
     [Serializable]
     public class Gear
     {
+        public enum gearModeNames
+        {
+            ANALOG_ADC_1 = 0,
+            DIGITAL_IN = 1
+        }
+
         public byte no;
         public byte mode;
         public float GNA, GNB, G1A, G1B, G2A, G2B, G3A, G3B, G4A, G4B, G5A, G5B, G6A, G6B, GRA, GRB,

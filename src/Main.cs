@@ -751,7 +751,7 @@ namespace FENRAVEL
             // of converting partial data.
             if ((settings.splashLogo122x32 != null) && (settings.splashLogo122x32.Count == 122 * 32 / 8))
             {
-                pictureBox_powitanie.Image = Main.Graphics.ConvertByteListToBitmap122x32(settings.splashLogo122x32);
+                pictureBox_powitanie.Image = Graphics.ConvertByteListToBitmap122x32(settings.splashLogo122x32);
             }
             else
             {
@@ -767,7 +767,7 @@ namespace FENRAVEL
                 // list, uses the built-in image.
                 if ((settings.splashLogo256x64 != null) && (settings.splashLogo256x64.Count == 256*64/8*4))
                 {
-                    pictureBox_splash256x64.Image = Main.Graphics.ConvertByteListToBitmap256x64(settings.splashLogo256x64);
+                    pictureBox_splash256x64.Image = Graphics.ConvertByteListToBitmap256x64(settings.splashLogo256x64);
                 }
                 else
                 {
@@ -2112,34 +2112,34 @@ namespace FENRAVEL
                             // All 28 band limits share one try with a bare catch. Any rejected
                             // value, or any other exception here, replaces the whole table with
                             // the defaults below, including pairs that were already filled.
-                            numericUpDown_gear_GNA.Value = settings.gear.GNA;
-                            numericUpDown_gear_GNB.Value = settings.gear.GNB;
-                            numericUpDown_gear_G1A.Value = settings.gear.G1A;
-                            numericUpDown_gear_G1B.Value = settings.gear.G1B;
-                            numericUpDown_gear_G2A.Value = settings.gear.G2A;
-                            numericUpDown_gear_G2B.Value = settings.gear.G2B;
-                            numericUpDown_gear_G3A.Value = settings.gear.G3A;
-                            numericUpDown_gear_G3B.Value = settings.gear.G3B;
-                            numericUpDown_gear_G4A.Value = settings.gear.G4A;
-                            numericUpDown_gear_G4B.Value = settings.gear.G4B;
-                            numericUpDown_gear_G5A.Value = settings.gear.G5A;
-                            numericUpDown_gear_G5B.Value = settings.gear.G5B;
-                            numericUpDown_gear_G6A.Value = settings.gear.G6A;
-                            numericUpDown_gear_G6B.Value = settings.gear.G6B;
-                            numericUpDown_gear_GRA.Value = settings.gear.GRA;
-                            numericUpDown_gear_GRB.Value = settings.gear.GRB;
-                            numericUpDown_gear_R1A.Value = settings.gear.R1A;
-                            numericUpDown_gear_R1B.Value = settings.gear.R1B;
-                            numericUpDown_gear_R2A.Value = settings.gear.R2A;
-                            numericUpDown_gear_R2B.Value = settings.gear.R2B;
-                            numericUpDown_gear_R3A.Value = settings.gear.R3A;
-                            numericUpDown_gear_R3B.Value = settings.gear.R3B;
-                            numericUpDown_gear_R4A.Value = settings.gear.R4A;
-                            numericUpDown_gear_R4B.Value = settings.gear.R4B;
-                            numericUpDown_gear_R5A.Value = settings.gear.R5A;
-                            numericUpDown_gear_R5B.Value = settings.gear.R5B;
-                            numericUpDown_gear_R6A.Value = settings.gear.R6A;
-                            numericUpDown_gear_R6B.Value = settings.gear.R6B;
+                            numericUpDown_gear_GNA.Value = (decimal)settings.gear.GNA;
+                            numericUpDown_gear_GNB.Value = (decimal)settings.gear.GNB;
+                            numericUpDown_gear_G1A.Value = (decimal)settings.gear.G1A;
+                            numericUpDown_gear_G1B.Value = (decimal)settings.gear.G1B;
+                            numericUpDown_gear_G2A.Value = (decimal)settings.gear.G2A;
+                            numericUpDown_gear_G2B.Value = (decimal)settings.gear.G2B;
+                            numericUpDown_gear_G3A.Value = (decimal)settings.gear.G3A;
+                            numericUpDown_gear_G3B.Value = (decimal)settings.gear.G3B;
+                            numericUpDown_gear_G4A.Value = (decimal)settings.gear.G4A;
+                            numericUpDown_gear_G4B.Value = (decimal)settings.gear.G4B;
+                            numericUpDown_gear_G5A.Value = (decimal)settings.gear.G5A;
+                            numericUpDown_gear_G5B.Value = (decimal)settings.gear.G5B;
+                            numericUpDown_gear_G6A.Value = (decimal)settings.gear.G6A;
+                            numericUpDown_gear_G6B.Value = (decimal)settings.gear.G6B;
+                            numericUpDown_gear_GRA.Value = (decimal)settings.gear.GRA;
+                            numericUpDown_gear_GRB.Value = (decimal)settings.gear.GRB;
+                            numericUpDown_gear_R1A.Value = (decimal)settings.gear.R1A;
+                            numericUpDown_gear_R1B.Value = (decimal)settings.gear.R1B;
+                            numericUpDown_gear_R2A.Value = (decimal)settings.gear.R2A;
+                            numericUpDown_gear_R2B.Value = (decimal)settings.gear.R2B;
+                            numericUpDown_gear_R3A.Value = (decimal)settings.gear.R3A;
+                            numericUpDown_gear_R3B.Value = (decimal)settings.gear.R3B;
+                            numericUpDown_gear_R4A.Value = (decimal)settings.gear.R4A;
+                            numericUpDown_gear_R4B.Value = (decimal)settings.gear.R4B;
+                            numericUpDown_gear_R5A.Value = (decimal)settings.gear.R5A;
+                            numericUpDown_gear_R5B.Value = (decimal)settings.gear.R5B;
+                            numericUpDown_gear_R6A.Value = (decimal)settings.gear.R6A;
+                            numericUpDown_gear_R6B.Value = (decimal)settings.gear.R6B;
                         }
                         catch
                         {
