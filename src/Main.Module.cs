@@ -229,6 +229,25 @@ namespace FENRAVEL
             GuiFillFormSettings(settings);
         }
 
+        private void button_loadImage_Click(object sender, EventArgs e)
+        {
+            openFileDialog_obrazek.InitialDirectory = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + @"\bmp\";
+            openFileDialog_obrazek.ShowDialog();
+        }
+
+        /// <summary>
+        /// Converts the chosen 122x32 bitmap to black and white and shows it; Write settings sends
+        /// it from the preview. Another size is refused.
+        /// </summary>
+        private void openFileDialog_obrazek_FileOk(object sender, CancelEventArgs e)
+        {
+            System.Drawing.Bitmap temp;
+            if (0 == Graphics.Bitmap122x32CovertToBinary(openFileDialog_obrazek.FileName, out temp))
+                MessageBox.Show(rm.GetString("String11", culture), rm.GetString("String9", culture), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            else
+                pictureBox_powitanie.Image = temp;
+        }
+
         /// <summary>
         /// Shows firmware and hardware of the connected module on the Info and Update panels.
         /// </summary>

@@ -939,6 +939,7 @@ namespace FENRAVEL
             this.panelOdczyty.Controls.Add(this.groupBox2);
             this.panelOdczyty.Controls.Add(this.groupBox_rdTemps);
             this.panelOdczyty.Name = "panelOdczyty";
+            this.panelOdczyty.VisibleChanged += new System.EventHandler(this.panelOdczyty_VisibleChanged);
             // 
             // groupBox51
             // 
