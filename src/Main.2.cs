@@ -220,7 +220,7 @@ namespace FENRAVEL
 		}
 		void GuiFillFormReadings(Dane readings)
 		{
-		    this.GuiThreadSafe(new Action(() => {
+		    Main.GuiThreadSafe(new Action(() => {
                 bool utcompPro = this.checkBox_utcompPro.Checked;
                 this.label_AdcInVCC.Text = readings.adcInValCh0.ToString("0.00", CultureInfo.InvariantCulture);
                 // vref arrives as an integer and is divided by 1000 and shown to three decimals,
@@ -245,7 +245,7 @@ namespace FENRAVEL
                 this.ReadingsSetValue(this.label_AdcInVcc1, this.label_rdFuncVcc1, this.comboBox_adcInAdcVcc1, readings.adcInValCh1, "0.00", true);
                 this.ReadingsSetValue(this.label_AdcInVcc2, this.label_rdFuncVcc2, this.comboBox_adcInAdcVcc2, readings.adcInValCh5, "0.00", utcompPro);
             }));
-		    this.GuiThreadSafe(new Action(() => {
+		    Main.GuiThreadSafe(new Action(() => {
                 bool utcompPro = this.checkBox_utcompPro.Checked;
                 this.ReadingsSetValue(this.label_tempDsA, this.label_rdFuncDsA, this.comboBox_TempDsA, readings.temperatureDsA, "0.0", true);
                 this.ReadingsSetValue(this.label_tempDsB, this.label_rdFuncDsB, this.comboBox_TempDsB, readings.temperatureDsB, "0.0", true);
@@ -269,7 +269,7 @@ namespace FENRAVEL
                 this.ReadingsSetTemperature(this.label_TempUser1, this.label_rdSrcTempUser1, 5, readings.temperatureUser1);
                 this.ReadingsSetTemperature(this.label_TempUser2, this.label_rdSrcTempUser2, 6, readings.temperatureUser2);
             }));
-			this.GuiThreadSafe(new Action(delegate
+			Main.GuiThreadSafe(new Action(delegate
 			{
 				// Both text boxes are shared between petrol and LPG. If both flags are set, the
 				// LPG values win because they are written last. If neither flag is set, the boxes

@@ -15,7 +15,6 @@ using System.Globalization;
 using System.Resources;
 using System.Windows.Forms;
 
-using zenrilia;
 
 
 

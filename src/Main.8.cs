@@ -14,7 +14,6 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using FENRAVEL.Properties;
 using System.Collections.Generic;
-using AutomaticUpdater;
 
 namespace FENRAVEL
 {

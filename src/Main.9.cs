@@ -907,7 +907,7 @@ namespace FENRAVEL
             this.groupBox65.TabStop = false;
             resources.ApplyResources(this.dateTimePicker_Inspection8, "dateTimePicker_Inspection8");
             this.dateTimePicker_Inspection8.MaxDate = new System.DateTime(2040, 12, 31, 0, 0, 0, 0);
-            this.dateTimePicker_Inspection8.MinDate = new System.DateTime(CurrentZeroTimeoutMs, 1, 1, 0, 0, 0, 0);
+            this.dateTimePicker_Inspection8.MinDate = new System.DateTime(2000, 1, 1, 0, 0, 0, 0);
             this.dateTimePicker_Inspection8.Name = "dateTimePicker_Inspection8";
             this.dateTimePicker_Inspection8.Value = new System.DateTime(2016, 1, 1, 0, 0, 0, 0);
             this.dateTimePicker_Inspection8.ValueChanged += new System.EventHandler(this.dateTimePicker_Inspection8_ValueChanged);
@@ -930,7 +930,7 @@ namespace FENRAVEL
             this.groupBox64.TabStop = false;
             resources.ApplyResources(this.dateTimePicker_Inspection7, "dateTimePicker_Inspection7");
             this.dateTimePicker_Inspection7.MaxDate = new System.DateTime(2040, 12, 31, 0, 0, 0, 0);
-            this.dateTimePicker_Inspection7.MinDate = new System.DateTime(CurrentZeroTimeoutMs, 1, 1, 0, 0, 0, 0);
+            this.dateTimePicker_Inspection7.MinDate = new System.DateTime(2000, 1, 1, 0, 0, 0, 0);
             this.dateTimePicker_Inspection7.Name = "dateTimePicker_Inspection7";
             this.dateTimePicker_Inspection7.Value = new System.DateTime(2016, 1, 1, 0, 0, 0, 0);
             this.dateTimePicker_Inspection7.ValueChanged += new System.EventHandler(this.dateTimePicker_Inspection1_ValueChanged);
