@@ -142,6 +142,26 @@ namespace FENRAVEL.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        public static System.Drawing.Bitmap kb_manual {
+            get {
+                object obj = ResourceManager.GetObject("kb_manual", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap kb_support {
+            get {
+                object obj = ResourceManager.GetObject("kb_support", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         public static System.Drawing.Bitmap lcd_powitanie {
             get {
                 object obj = ResourceManager.GetObject("lcd_powitanie", resourceCulture);
