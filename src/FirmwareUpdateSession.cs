@@ -306,7 +306,8 @@ namespace FENRAVEL
       try
       {
         // Aktualizacja trwa minuty — blokujemy uśpienie systemu na czas jej trwania
-        SetThreadExecutionState(ES_CONTINUOUS | ES_SYSTEM_REQUIRED);
+        // Mono has no such kernel32 entry: the update then runs without the sleep block.
+        try { SetThreadExecutionState(ES_CONTINUOUS | ES_SYSTEM_REQUIRED); } catch (EntryPointNotFoundException) { }
         // The image is loaded before HID is paused, so a missing resource fails without disturbing
         // the connection.
         FirmwareImage image = this.Mode == FirmwareUpdateMode.Launch ? null : LoadImage(this.Image);
@@ -488,7 +489,7 @@ namespace FENRAVEL
         }
         // Passing ES_CONTINUOUS alone clears the system-required request made at the start, so the
         // system may sleep again.
-        SetThreadExecutionState(ES_CONTINUOUS);
+        try { SetThreadExecutionState(ES_CONTINUOUS); } catch (EntryPointNotFoundException) { }
       }
     }
 
