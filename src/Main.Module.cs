@@ -60,14 +60,14 @@ namespace FENRAVEL
         }
 
         /// <summary>
-        /// Queues a request for every settings data ID and, last, SET2 whose answer marks the end.
+        /// Queues a request for every settings data ID; the list ends with SET2, whose answer
+        /// marks the end.
         /// </summary>
         private void RequestSettings()
         {
             settingsRequested = true;
             foreach (ushort id in USB.SettingsIds)
                 device.WriteDataReq(id);
-            device.WriteDataReq(FENRAVEL.Serial.MIN_IDENTYFIER.SET2_GRP);
         }
 
         private void connectToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -183,7 +183,6 @@ namespace FENRAVEL
                     continue;
                 device.TxProcess(id, device.dataOut);
             }
-            device.TxProcess(FENRAVEL.Serial.MIN_IDENTYFIER.SET2_GRP, device.dataOut);
         }
 
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
@@ -268,7 +267,7 @@ namespace FENRAVEL
                 label_hardware.Text = hardware;
                 label_update_firmware.Text = firmware;
                 label_update_hardware.Text = hardware;
-                label_update_software.Text = Application.ProductVersion;
+                label_update_software.Text = Assembly.GetExecutingAssembly().GetName().Version.ToString();
             });
         }
 
@@ -441,7 +440,6 @@ namespace FENRAVEL
             device.settingsReceived = false;
             foreach (ushort id in USB.SettingsIds)
                 device.WriteDataReq(id);
-            device.WriteDataReq(FENRAVEL.Serial.MIN_IDENTYFIER.SET2_GRP);
             Stopwatch timer = Stopwatch.StartNew();
             while (!device.settingsReceived)
             {

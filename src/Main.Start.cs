@@ -7,6 +7,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Reflection;
 using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
@@ -68,7 +69,7 @@ namespace FENRAVEL
             GuiFillFormDefault();
             GuiFilterFunctions();
             UpdateAveraging();
-            label_software.Text = Application.ProductVersion;
+            label_software.Text = Assembly.GetExecutingAssembly().GetName().Version.ToString();
             GuiSwitchPanel(panelInfo);
         }
 
