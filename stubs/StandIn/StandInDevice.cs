@@ -225,7 +225,13 @@ namespace StandIn
                         Restart(Bootloader);
                         return;
                     case 5:
-                        lock (gate) { Fill(eeprom, 0xFF); }
+                        // Every stored setting reads back as erased cells (0xFF) of its length.
+                        lock (gate)
+                        {
+                            SortedDictionary<ushort, byte[]> records = ReadRecords();
+                            foreach (byte[] data in records.Values) Fill(data, 0xFF);
+                            WriteRecords(records);
+                        }
                         Say("EEPROM erased");
                         break;
                     case 6:
