@@ -573,7 +573,7 @@ namespace FENRAVEL
             this.textBox_AdcInAdcVcc2Name.Name = "textBox_AdcInAdcVcc2Name";
             resources.ApplyResources(this.comboBox_AdcInAdcVcc2Scale, "comboBox_AdcInAdcVcc2Scale");
             this.comboBox_AdcInAdcVcc2Scale.FormattingEnabled = true;
-            this.comboBox_AdcInAdcVcc2Scale.Items.AddRange(new object[] {resources.GetString("comboBox_AdcInAdcVcc2Scale.Items"), resources.GetString("comboBox_AdcInAdcVcc2Scale.Items1"), resources.GetString("comboBox_AdcInAdcVcc2Scale.Items2"), resources.GetString("comboBox_AdcInAdcVcc2Scale.Items3"), resources.GetString("comboBox_AdcInAdcVcc2Scale.Items4"), resources.GetString("comboBox_AdcInAdcVcc2Scale.Items5"), resources.GetString("comboBox_AdcInAdcVcc2Scale.Items6")});
+            this.comboBox_AdcInAdcVcc2Scale.Items.AddRange(new object[] {resources.GetString("comboBox_AdcInAdcVcc2Scale.Items"), resources.GetString("comboBox_AdcInAdcVcc2Scale.Items1"), resources.GetString("comboBox_AdcInAdcVcc2Scale.Items2"), resources.GetString("comboBox_AdcInAdcVcc2Scale.Items3"), resources.GetString("comboBox_AdcInAdcVcc2Scale.Items4"), resources.GetString("comboBox_AdcInAdcVcc2Scale.Items5"), resources.GetString("comboBox_AdcInAdcVcc2Scale.Items6"), resources.GetString("comboBox_AdcInAdcVcc2Scale.Items7"), resources.GetString("comboBox_AdcInAdcVcc2Scale.Items8"), resources.GetString("comboBox_AdcInAdcVcc2Scale.Items9")});
             this.comboBox_AdcInAdcVcc2Scale.Name = "comboBox_AdcInAdcVcc2Scale";
             resources.ApplyResources(this.label336, "label336");
             this.label336.Name = "label336";
@@ -581,7 +581,7 @@ namespace FENRAVEL
             this.textBox_AdcInAdcVcc1Name.Name = "textBox_AdcInAdcVcc1Name";
             resources.ApplyResources(this.comboBox_AdcInAdcVcc1Scale, "comboBox_AdcInAdcVcc1Scale");
             this.comboBox_AdcInAdcVcc1Scale.FormattingEnabled = true;
-            this.comboBox_AdcInAdcVcc1Scale.Items.AddRange(new object[] {resources.GetString("comboBox_AdcInAdcVcc1Scale.Items"), resources.GetString("comboBox_AdcInAdcVcc1Scale.Items1"), resources.GetString("comboBox_AdcInAdcVcc1Scale.Items2"), resources.GetString("comboBox_AdcInAdcVcc1Scale.Items3"), resources.GetString("comboBox_AdcInAdcVcc1Scale.Items4"), resources.GetString("comboBox_AdcInAdcVcc1Scale.Items5"), resources.GetString("comboBox_AdcInAdcVcc1Scale.Items6")});
+            this.comboBox_AdcInAdcVcc1Scale.Items.AddRange(new object[] {resources.GetString("comboBox_AdcInAdcVcc1Scale.Items"), resources.GetString("comboBox_AdcInAdcVcc1Scale.Items1"), resources.GetString("comboBox_AdcInAdcVcc1Scale.Items2"), resources.GetString("comboBox_AdcInAdcVcc1Scale.Items3"), resources.GetString("comboBox_AdcInAdcVcc1Scale.Items4"), resources.GetString("comboBox_AdcInAdcVcc1Scale.Items5"), resources.GetString("comboBox_AdcInAdcVcc1Scale.Items6"), resources.GetString("comboBox_AdcInAdcVcc1Scale.Items7"), resources.GetString("comboBox_AdcInAdcVcc1Scale.Items8"), resources.GetString("comboBox_AdcInAdcVcc1Scale.Items9")});
             this.comboBox_AdcInAdcVcc1Scale.Name = "comboBox_AdcInAdcVcc1Scale";
             resources.ApplyResources(this.label337, "label337");
             this.label337.Name = "label337";
@@ -597,7 +597,7 @@ namespace FENRAVEL
             this.textBox_AdcInAdc4Name.Name = "textBox_AdcInAdc4Name";
             resources.ApplyResources(this.comboBox_AdcInAdc4Scale, "comboBox_AdcInAdc4Scale");
             this.comboBox_AdcInAdc4Scale.FormattingEnabled = true;
-            this.comboBox_AdcInAdc4Scale.Items.AddRange(new object[] {resources.GetString("comboBox_AdcInAdc4Scale.Items"), resources.GetString("comboBox_AdcInAdc4Scale.Items1"), resources.GetString("comboBox_AdcInAdc4Scale.Items2"), resources.GetString("comboBox_AdcInAdc4Scale.Items3"), resources.GetString("comboBox_AdcInAdc4Scale.Items4"), resources.GetString("comboBox_AdcInAdc4Scale.Items5"), resources.GetString("comboBox_AdcInAdc4Scale.Items6")});
+            this.comboBox_AdcInAdc4Scale.Items.AddRange(new object[] {resources.GetString("comboBox_AdcInAdc4Scale.Items"), resources.GetString("comboBox_AdcInAdc4Scale.Items1"), resources.GetString("comboBox_AdcInAdc4Scale.Items2"), resources.GetString("comboBox_AdcInAdc4Scale.Items3"), resources.GetString("comboBox_AdcInAdc4Scale.Items4"), resources.GetString("comboBox_AdcInAdc4Scale.Items5"), resources.GetString("comboBox_AdcInAdc4Scale.Items6"), resources.GetString("comboBox_AdcInAdc4Scale.Items7"), resources.GetString("comboBox_AdcInAdc4Scale.Items8"), resources.GetString("comboBox_AdcInAdc4Scale.Items9")});
             this.comboBox_AdcInAdc4Scale.Name = "comboBox_AdcInAdc4Scale";
             resources.ApplyResources(this.label334, "label334");
             this.label334.Name = "label334";
@@ -605,7 +605,7 @@ namespace FENRAVEL
             this.textBox_AdcInAdc3Name.Name = "textBox_AdcInAdc3Name";
             resources.ApplyResources(this.comboBox_AdcInAdc3Scale, "comboBox_AdcInAdc3Scale");
             this.comboBox_AdcInAdc3Scale.FormattingEnabled = true;
-            this.comboBox_AdcInAdc3Scale.Items.AddRange(new object[] {resources.GetString("comboBox_AdcInAdc3Scale.Items"), resources.GetString("comboBox_AdcInAdc3Scale.Items1"), resources.GetString("comboBox_AdcInAdc3Scale.Items2"), resources.GetString("comboBox_AdcInAdc3Scale.Items3"), resources.GetString("comboBox_AdcInAdc3Scale.Items4"), resources.GetString("comboBox_AdcInAdc3Scale.Items5"), resources.GetString("comboBox_AdcInAdc3Scale.Items6")});
+            this.comboBox_AdcInAdc3Scale.Items.AddRange(new object[] {resources.GetString("comboBox_AdcInAdc3Scale.Items"), resources.GetString("comboBox_AdcInAdc3Scale.Items1"), resources.GetString("comboBox_AdcInAdc3Scale.Items2"), resources.GetString("comboBox_AdcInAdc3Scale.Items3"), resources.GetString("comboBox_AdcInAdc3Scale.Items4"), resources.GetString("comboBox_AdcInAdc3Scale.Items5"), resources.GetString("comboBox_AdcInAdc3Scale.Items6"), resources.GetString("comboBox_AdcInAdc3Scale.Items7"), resources.GetString("comboBox_AdcInAdc3Scale.Items8"), resources.GetString("comboBox_AdcInAdc3Scale.Items9")});
             this.comboBox_AdcInAdc3Scale.Name = "comboBox_AdcInAdc3Scale";
             resources.ApplyResources(this.label335, "label335");
             this.label335.Name = "label335";
@@ -613,7 +613,7 @@ namespace FENRAVEL
             this.textBox_AdcInAdc2Name.Name = "textBox_AdcInAdc2Name";
             resources.ApplyResources(this.comboBox_AdcInAdc2Scale, "comboBox_AdcInAdc2Scale");
             this.comboBox_AdcInAdc2Scale.FormattingEnabled = true;
-            this.comboBox_AdcInAdc2Scale.Items.AddRange(new object[] {resources.GetString("comboBox_AdcInAdc2Scale.Items"), resources.GetString("comboBox_AdcInAdc2Scale.Items1"), resources.GetString("comboBox_AdcInAdc2Scale.Items2"), resources.GetString("comboBox_AdcInAdc2Scale.Items3"), resources.GetString("comboBox_AdcInAdc2Scale.Items4"), resources.GetString("comboBox_AdcInAdc2Scale.Items5"), resources.GetString("comboBox_AdcInAdc2Scale.Items6")});
+            this.comboBox_AdcInAdc2Scale.Items.AddRange(new object[] {resources.GetString("comboBox_AdcInAdc2Scale.Items"), resources.GetString("comboBox_AdcInAdc2Scale.Items1"), resources.GetString("comboBox_AdcInAdc2Scale.Items2"), resources.GetString("comboBox_AdcInAdc2Scale.Items3"), resources.GetString("comboBox_AdcInAdc2Scale.Items4"), resources.GetString("comboBox_AdcInAdc2Scale.Items5"), resources.GetString("comboBox_AdcInAdc2Scale.Items6"), resources.GetString("comboBox_AdcInAdc2Scale.Items7"), resources.GetString("comboBox_AdcInAdc2Scale.Items8"), resources.GetString("comboBox_AdcInAdc2Scale.Items9")});
             this.comboBox_AdcInAdc2Scale.Name = "comboBox_AdcInAdc2Scale";
             resources.ApplyResources(this.label333, "label333");
             this.label333.Name = "label333";
@@ -625,7 +625,7 @@ namespace FENRAVEL
             this.textBox_AdcInAdc1Name.Name = "textBox_AdcInAdc1Name";
             resources.ApplyResources(this.comboBox_AdcInAdc1Scale, "comboBox_AdcInAdc1Scale");
             this.comboBox_AdcInAdc1Scale.FormattingEnabled = true;
-            this.comboBox_AdcInAdc1Scale.Items.AddRange(new object[] {resources.GetString("comboBox_AdcInAdc1Scale.Items"), resources.GetString("comboBox_AdcInAdc1Scale.Items1"), resources.GetString("comboBox_AdcInAdc1Scale.Items2"), resources.GetString("comboBox_AdcInAdc1Scale.Items3"), resources.GetString("comboBox_AdcInAdc1Scale.Items4"), resources.GetString("comboBox_AdcInAdc1Scale.Items5"), resources.GetString("comboBox_AdcInAdc1Scale.Items6")});
+            this.comboBox_AdcInAdc1Scale.Items.AddRange(new object[] {resources.GetString("comboBox_AdcInAdc1Scale.Items"), resources.GetString("comboBox_AdcInAdc1Scale.Items1"), resources.GetString("comboBox_AdcInAdc1Scale.Items2"), resources.GetString("comboBox_AdcInAdc1Scale.Items3"), resources.GetString("comboBox_AdcInAdc1Scale.Items4"), resources.GetString("comboBox_AdcInAdc1Scale.Items5"), resources.GetString("comboBox_AdcInAdc1Scale.Items6"), resources.GetString("comboBox_AdcInAdc1Scale.Items7"), resources.GetString("comboBox_AdcInAdc1Scale.Items8"), resources.GetString("comboBox_AdcInAdc1Scale.Items9")});
             this.comboBox_AdcInAdc1Scale.Name = "comboBox_AdcInAdc1Scale";
             resources.ApplyResources(this.label325, "label325");
             this.label325.Name = "label325";
