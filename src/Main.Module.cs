@@ -21,7 +21,6 @@ namespace FENRAVEL
     {
         private bool wasConnected;
         private bool settingsRequested;
-        private bool dataRequested;
         private volatile bool updateActive;
         private bool serviceMode;
         private bool dfuOffered;
@@ -271,7 +270,7 @@ namespace FENRAVEL
             });
         }
 
-        private void restartModuleAfterUpdate(FirmwareUpdateForm form)
+        private void ReconnectAfterUpdate(FirmwareUpdateForm form)
         {
             if (form.DeviceRestarted)
                 timerFirstConnect.Enabled = true;
@@ -295,7 +294,7 @@ namespace FENRAVEL
             using (FirmwareUpdateForm form = new FirmwareUpdateForm(this, new FirmwareVersion(fw[0], fw[1], fw[2]), image))
             {
                 form.ShowDialog(this);
-                restartModuleAfterUpdate(form);
+                ReconnectAfterUpdate(form);
             }
         }
 
@@ -337,7 +336,7 @@ namespace FENRAVEL
                 using (FirmwareUpdateForm form = new FirmwareUpdateForm(this))
                 {
                     form.ShowDialog(this);
-                    restartModuleAfterUpdate(form);
+                    ReconnectAfterUpdate(form);
                 }
             }
             finally
