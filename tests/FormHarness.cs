@@ -8,6 +8,9 @@ using StandIn;
 using UtcompDfu;
 using Xunit;
 
+// Mono's test host can abort when two test classes load assemblies on two threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace FENRAVEL.Tests
 {
     /// <summary>Opens the main window as the program does and calls its handlers by name.</summary>
