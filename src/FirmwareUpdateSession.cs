@@ -1,7 +1,8 @@
 /*
  * Runs one firmware update on a background thread, while the caller reads the public state
- * properties and listens to Changed. Start resets the state and launches Run. Run waits for any
- * running icon sync, optionally backs up settings and sends the jump to the bootloader. It then
+ * properties and listens to Changed. Start resets the state and launches Run. For an update, Run
+ * waits for any running icon sync, optionally backs up settings and sends the jump to the
+ * bootloader; a recovery or launch finds the module already in the bootloader. Run then
  * opens the bootloader over WinUSB, stopping for a driver install through DfuDriver if needed, and
  * identifies the device. It backs up the EEPROM, writes the image, and waits for the normal HID
  * interface to check the reported version. Cancel and InstallDriver only set volatile flags that
@@ -242,9 +243,9 @@ namespace FENRAVEL
         this.driverInstallRequested = false;
         this.lastReportedPercent = -1;
         this.dfuPath = null;
-        // Launch mode skips the HID and icon steps and goes straight to waiting for the
-        // bootloader.
-        this.Phase = mode == FirmwareUpdateMode.Launch ? FirmwareUpdatePhase.WaitingForDfu : FirmwareUpdatePhase.WaitingForIcons;
+        // Recover and Launch find the module already in the bootloader: they skip the HID and
+        // icon steps and go straight to waiting for the bootloader.
+        this.Phase = mode == FirmwareUpdateMode.Update ? FirmwareUpdatePhase.WaitingForIcons : FirmwareUpdatePhase.WaitingForDfu;
       }
       if (image != null) RememberedVariant = image.Variant;
       NotifyChanged();
@@ -314,7 +315,7 @@ namespace FENRAVEL
         host.SetUpdateActive(true);
         hidPaused = true;
 
-        if (this.Mode != FirmwareUpdateMode.Launch)
+        if (this.Mode == FirmwareUpdateMode.Update)
         {
           // 0. Icon sync (Pro EU) może właśnie trwać — po jump zostałby ucięty
           WaitWhile(delegate { return this.host.IconSyncRunning; }, IconsWaitMs, ignoreCancel: false);

@@ -270,10 +270,13 @@ namespace FENRAVEL
             });
         }
 
-        private void ReconnectAfterUpdate(FirmwareUpdateForm form)
+        /// <summary>
+        /// Resumes the auto-connect that the update paused; its first tick stops it again when
+        /// the module is connected.
+        /// </summary>
+        private void ReconnectAfterUpdate()
         {
-            if (form.DeviceRestarted)
-                timerFirstConnect.Enabled = true;
+            timerFirstConnect.Enabled = true;
         }
 
         /// <summary>
@@ -294,7 +297,7 @@ namespace FENRAVEL
             using (FirmwareUpdateForm form = new FirmwareUpdateForm(this, new FirmwareVersion(fw[0], fw[1], fw[2]), image))
             {
                 form.ShowDialog(this);
-                ReconnectAfterUpdate(form);
+                ReconnectAfterUpdate();
             }
         }
 
@@ -336,7 +339,7 @@ namespace FENRAVEL
                 using (FirmwareUpdateForm form = new FirmwareUpdateForm(this))
                 {
                     form.ShowDialog(this);
-                    ReconnectAfterUpdate(form);
+                    ReconnectAfterUpdate();
                 }
             }
             finally
@@ -467,7 +470,11 @@ namespace FENRAVEL
             device.firmwareReceived = false;
             iconSyncChecked = false;
             if (device.Connect())
+            {
+                wasConnected = true;
                 device.WriteDataReq(UsbConstants.USB_DATA_PID_FIRMWARE);
+                GuiStatus("Połączono z modułem.", "Connected to the module.");
+            }
         }
 
         /// <summary>

@@ -68,6 +68,47 @@ namespace FENRAVEL.Tests
             Until(() => Device.IsConnected && Device.dataIn != null && Get<bool>("readingsSettingsLoaded"));
         }
 
+        /// <summary>
+        /// Clicks handler, which opens the update dialog; in it, start is called until it has
+        /// clicked, the driver step is answered with Install, and the dialog closes when the run
+        /// ends (or is cancelled after 40 s).
+        /// </summary>
+        public FirmwareUpdateSession InUpdateDialog(string handler, Func<FirmwareUpdateForm, bool> start)
+        {
+            FirmwareUpdateSession session = null;
+            Stopwatch watch = Stopwatch.StartNew();
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    var form = open as FirmwareUpdateForm;
+                    if (form == null)
+                        continue;
+                    if (session == null)
+                    {
+                        if (start(form))
+                            session = (FirmwareUpdateSession)typeof(FirmwareUpdateForm).GetField("session", Any).GetValue(form);
+                    }
+                    else if (!session.IsInProgress || watch.ElapsedMilliseconds > 40000)
+                        form.Close();
+                    else if (session.Phase == FirmwareUpdatePhase.NeedsDriver)
+                        ClickIn(form, "buttonDriver_Click");
+                    return;
+                }
+            };
+            timer.Start();
+            Click(handler);
+            timer.Stop();
+            return session;
+        }
+
+        public static bool ClickIn(FirmwareUpdateForm form, string handler)
+        {
+            typeof(FirmwareUpdateForm).GetMethod(handler, Any).Invoke(form, new object[] { form, EventArgs.Empty });
+            return true;
+        }
+
         public void Dispose()
         {
             Device.Disconnect();

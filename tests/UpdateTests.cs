@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using UtcompDfu;
 using Xunit;
@@ -31,6 +32,76 @@ namespace FENRAVEL.Tests
                 Assert.Equal(AtmelDfu.EepromSize, new FileInfo(session.EepromBackupPath).Length);
                 Assert.True(File.Exists(session.SettingsBackupPath));
                 ui.Until(() => ui.Get<Label>("label_firmware").Text == "3.9.0");
+            }
+        }
+
+        [Fact]
+        public void RecoveryWritesTheImageThroughTheBootloaderAndTheModuleComesBackConnected()
+        {
+            using (var ui = new FormHarness(FormHarness.Module(bootloader: true)))
+            {
+                var session = ui.InUpdateDialog("timerDfuDetect_Tick", form =>
+                {
+                    ((RadioButton)typeof(FirmwareUpdateForm).GetField("radioButtonUtcomp3", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)).Checked = true;
+                    return FormHarness.ClickIn(form, "buttonFinish_Click");
+                });
+
+                Assert.Equal(FirmwareUpdatePhase.Done, session.Phase);
+                ui.Until(() => ui.Get<Label>("label_firmware").Text == "3.9.0");
+                Assert.EndsWith("Connected to the module.", ui.Get<ToolStripStatusLabel>("toolStripStatusLabel1").Text);
+            }
+        }
+
+        [Fact]
+        public void AnUpdateStopsForTheDriverInstallsItThroughTheHelperAndWrites()
+        {
+            var module = FormHarness.Module();
+            module.BootloaderService = "libusb0";
+            using (var ui = new FormHarness(module))
+            {
+                string config = typeof(Main).Assembly.Location + ".config";
+                string original = File.ReadAllText(config);
+                File.WriteAllText(config, Regex.Replace(original, "key=\"StandInEndpoint\" value=\"[^\"]*\"", "key=\"StandInEndpoint\" value=\"" + WinUsbTransport.StandInEndpoint + "\""));
+                try
+                {
+                    ui.Connect();
+                    var session = ui.InUpdateDialog("updateFirmwareToolStripMenuItem_Click", form => FormHarness.ClickIn(form, "buttonStart_Click"));
+
+                    Assert.Equal("WinUSB", module.BootloaderService);
+                    Assert.Equal(FirmwareUpdatePhase.Done, session.Phase);
+                    Assert.Equal("3.9.0", session.ResultVersion.ToString());
+                }
+                finally
+                {
+                    File.WriteAllText(config, original);
+                }
+            }
+        }
+
+        [Fact]
+        public void AfterAFailedUpdateTheModuleIsConnectedAgainWhenItReturns()
+        {
+            var module = FormHarness.Module();
+            using (var ui = new FormHarness(module))
+            {
+                ui.Connect();
+                var session = ui.InUpdateDialog("updateFirmwareToolStripMenuItem_Click", form =>
+                {
+                    module.Stop();
+                    return ui.Get<ToolStripStatusLabel>("toolStripStatusLabel1").Text.EndsWith("Module disconnected.") && FormHarness.ClickIn(form, "buttonStart_Click");
+                });
+                Assert.Equal(FirmwareUpdatePhase.Failed, session.Phase);
+
+                var returned = FormHarness.Module();
+                WinUsbTransport.StandInEndpoint = returned.Start(0);
+                try
+                {
+                    ui.Until(() => ui.Device.IsConnected);
+                }
+                finally
+                {
+                    returned.Stop();
+                }
             }
         }
 

@@ -4,7 +4,10 @@
  * the program's StandInEndpoint setting sends there. Runs until it is stopped (Ctrl+C).
  *
  *   mono StandIn.exe --port 5000 [--version 3.8.1] [--pro 1] [--display 2]
- *                    [--readings readings.txt] [--flash flash.bin] [--bootloader]
+ *                    [--readings readings.txt] [--flash flash.bin] [--bootloader] [--service NAME]
+ *
+ * --service NAME: the bootloader runs under that driver service instead of WinUSB until the
+ * driver installer's stand-in (stubs/DfuDriverTool) tells it that WinUSB is installed.
  */
 using System;
 using System.IO;
@@ -23,6 +26,7 @@ namespace StandIn
             string readings = null;
             string flash = null;
             bool bootloader = false;
+            string service = "WinUSB";
             for (int i = 0; i < args.Length; i++)
             {
                 string value = i + 1 < args.Length ? args[i + 1] : null;
@@ -39,6 +43,7 @@ namespace StandIn
                     case "--readings": readings = value; i++; break;
                     case "--flash": flash = value; i++; break;
                     case "--bootloader": bootloader = true; break;
+                    case "--service": service = value; i++; break;
                     default:
                         Console.Error.WriteLine("unknown argument " + args[i]);
                         return 2;
@@ -46,13 +51,14 @@ namespace StandIn
             }
             if (port < 0)
             {
-                Console.Error.WriteLine("usage: StandIn.exe --port N [--version A.B.C] [--pro 0|1] [--display 0|1|2] [--readings file] [--flash file] [--bootloader]");
+                Console.Error.WriteLine("usage: StandIn.exe --port N [--version A.B.C] [--pro 0|1] [--display 0|1|2] [--readings file] [--flash file] [--bootloader] [--service name]");
                 return 2;
             }
             StandInDevice device = new StandInDevice(version, pro, display,
                 readings != null ? StandInDevice.ParseReadings(File.ReadAllLines(readings)) : null,
                 flash != null ? File.ReadAllBytes(flash) : null, bootloader);
             device.Log = Console.WriteLine;
+            device.BootloaderService = service;
             Console.WriteLine("stand-in listening on " + device.Start(port) + (bootloader ? " (bootloader)" : " (module " + version[0] + "." + version[1] + "." + version[2] + ")"));
             Thread.Sleep(Timeout.Infinite);
             return 0;

@@ -1,10 +1,12 @@
 /*
  * Stand-in for the trip-computer module and its DFU bootloader (no real device here). It plays
  * one device at a time over TCP on the loopback address; each TCP session starts with one byte:
- *   'Q' which device is present now: answers 0 none, 1 module, 2 bootloader, then closes;
+ *   'Q' which device is present now: answers 0 none, 1 module, 2 bootloader (followed by the
+ *       driver service it runs under and a line feed), then closes;
  *   'H' the module's HID interface: answers 1 (0 = absent, closed), then 64-byte reports both ways;
  *   'D' the bootloader: answers 1 (0 = absent, closed), then control transfers: type, request,
- *       value, index, length (16-bit little-endian), OUT data; reply int32 count (-1 stall), IN data.
+ *       value, index, length (16-bit little-endian), OUT data; reply int32 count (-1 stall), IN data;
+ *   'W' from the driver installer's stand-in: the bootloader runs under WinUSB from now on; answers 1.
  * As the module it keeps what is written for each settings data ID in a 4096-byte EEPROM image
  * (records: ID and length big-endian, then the bytes; a record too big for it, the 256x64 logo,
  * keeps its bytes in the data flash at SpillAddress and sets bit 15 of its length), answers
@@ -41,6 +43,8 @@ namespace StandIn
         private const int RestartMs = 300;
 
         public Action<string> Log;
+        /// <summary>Driver service the bootloader runs under until the driver installer's stand-in reports WinUSB.</summary>
+        public string BootloaderService = "WinUSB";
 
         private readonly object gate = new object();
         private readonly byte[] version = new byte[3];
@@ -138,10 +142,22 @@ namespace StandIn
                 byte present;
                 lock (gate)
                 {
+                    if (kind == 'W')
+                    {
+                        BootloaderService = "WinUSB";
+                        Say("WinUSB driver installed");
+                        stream.WriteByte(1);
+                        return;
+                    }
                     present = mode;
                     bool open = (kind == 'H' && mode == Module) || (kind == 'D' && mode == Bootloader);
                     if (open) sessions.Add(client);
                     stream.WriteByte(kind == 'Q' ? present : (byte)(open ? 1 : 0));
+                    if (kind == 'Q' && present == Bootloader)
+                    {
+                        byte[] service = Encoding.ASCII.GetBytes(BootloaderService + "\n");
+                        stream.Write(service, 0, service.Length);
+                    }
                     if (!open) return;
                 }
                 if (kind == 'H') RunModule(stream);
