@@ -321,7 +321,9 @@ namespace FENRAVEL
 
             img.UnlockBits(bmpData);
 
-            return img;
+            // A copy in the default 32bpp format, as the file converters above return: Mono's
+            // PictureBox paints no 24bpp bitmap.
+            return new Bitmap(img);
         }
 
         /// <summary>

@@ -62,6 +62,23 @@ namespace FENRAVEL.Tests
             }
         }
 
+        /// <summary>What the screen shows of control, with its tab pages in front.</summary>
+        public System.Drawing.Bitmap OnScreen(Control control)
+        {
+            for (Control c = control; c.Parent != null; c = c.Parent)
+                if (c is TabPage)
+                    ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            for (int i = 0; i < 10; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(30);
+            }
+            var shot = new System.Drawing.Bitmap(control.Width, control.Height);
+            using (var g = System.Drawing.Graphics.FromImage(shot))
+                g.CopyFromScreen(control.PointToScreen(System.Drawing.Point.Empty), System.Drawing.Point.Empty, control.Size);
+            return shot;
+        }
+
         public void Connect()
         {
             Click("connectToolStripMenuItem1_Click");

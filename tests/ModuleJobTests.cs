@@ -97,6 +97,9 @@ namespace FENRAVEL.Tests
                 ui.Until(() => ui.Device.dataIn.splashLogo256x64 != null && ui.Device.dataIn.splashLogo256x64.Count == 8192);
                 Assert.Equal(small, ui.Device.dataIn.splashLogo122x32);
                 Assert.Equal(large, ui.Device.dataIn.splashLogo256x64);
+
+                ui.Click("button5_Click");
+                Assert.Equal(large, Graphics.ConvertBitmap256x64toByteList(ui.OnScreen(ui.Get<PictureBox>("pictureBox_splash256x64"))));
             }
         }
 
