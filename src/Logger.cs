@@ -305,14 +305,16 @@ namespace FENRAVEL
                     if (!startFound || (time != LOGGER_EVENT_TIMESTAMP))
                         streamWriter.WriteLine(String.Format("{0};{1};{2};{3};{4};{5};{6};{7};{8};{9};{10}",
                         csvSectionInfo, ch1Info, ch2Info, ch3Info, ch4Info, ch5Info, ch6Info, ch7Info, ch8Info, ch9Info, msg));
-                    // On the first event the scan restarts: i is set to 0 and the loop step moves
-                    // it to 22. The data rows skipped before any layout was known are then
-                    // revisited and written with this layout. The event itself is met again later
-                    // in the walk and follows the rule above.
+                    // On the first event the scan restarts at the first record: i is set one
+                    // record before 0, and the loop step moves it to 0. The data rows skipped
+                    // before any layout was known are then revisited and written with this layout.
+                    // The event itself is met again later in the walk and follows the rule above;
+                    // an event that is the first record has nothing before it and is not revisited.
                     if (!startFound)
                     {
                         startFound = true;
-                        i = 0;
+                        if (i > 0)
+                            i = -(int)LOGGER_FLASH_RECORD_SIZE;
                     }
                 }
                 else

@@ -115,6 +115,11 @@ namespace FENRAVEL.Tests
                          "2020-01-01_00:00:00;126;251;0;0;0;0;0;0;0;\r\n" +
                          "2020-01-01_00:00:01;127;252;0;0;0;0;0;0;0;\r\n" +
                          "2020-01-01_00:00:02;130;300;0;0;0;0;0;0;0;\r\n", File.ReadAllText(raw));
+
+            // A data record at the write pointer comes out under the layout of the event after it.
+            Logger.ExportDataCsv(csv, ref data, Logger.LOGGER_FLASH_START_ADDR, data.Length);
+            Assert.StartsWith("TIMESTAMP;Voltage [V];RPM [1/min];" + d + ";Ignition on" + Environment.NewLine +
+                              "2020-01-01_00:00:02.000;13.0;3000;", File.ReadAllText(csv));
         }
     }
 }
