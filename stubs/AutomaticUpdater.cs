@@ -1,11 +1,17 @@
 /*
  * Stand-in for the automatic updater control that the main window's designer code places on the
  * Info panel (the real control library is not served by any package registry). It has only the
- * members the designer and the handlers use. There is no update server here, so when the window
- * it belongs to is shown it reports that the program is up to date.
+ * members the designer and the handlers use. There is no update server here: a local file stands
+ * in for it. The appSettings key UpdateVersionFile names a file holding the newest program version
+ * on offer (e.g. 1.2.0.0). When the window it belongs to is shown, the control compares that version
+ * with the program's own assembly version: a newer one raises UpdateAvailable and, as with
+ * CheckAndDownload the real control also fetches it, ReadyToBeInstalled; otherwise UpToDate. With
+ * the setting empty, or no readable version in the file (no server), it raises nothing.
  */
 using System;
 using System.ComponentModel;
+using System.Configuration;
+using System.IO;
 using System.Windows.Forms;
 
 namespace wyDay.Controls
@@ -47,14 +53,26 @@ namespace wyDay.Controls
             }
         }
 
-        /// <summary>With no update server the answer is always "up to date".</summary>
+        /// <summary>
+        /// Path of the file that stands in for the update server; tests assign it directly.
+        /// </summary>
+        public static string VersionFile { get; set; } = ConfigurationManager.AppSettings["UpdateVersionFile"];
+
         private void Check()
         {
-            if (UpdateType == UpdateType.DoNothing)
+            Version offered;
+            if (UpdateType == UpdateType.DoNothing || string.IsNullOrEmpty(VersionFile) || !File.Exists(VersionFile)
+                || !Version.TryParse(File.ReadAllText(VersionFile).Trim(), out offered))
                 return;
-            SuccessHandler handler = UpToDate;
-            if (handler != null)
-                handler(this, new SuccessArgs());
+            if (offered > containerForm.GetType().Assembly.GetName().Version)
+            {
+                if (UpdateAvailable != null)
+                    UpdateAvailable(this, EventArgs.Empty);
+                if (UpdateType != UpdateType.OnlyCheck && ReadyToBeInstalled != null)
+                    ReadyToBeInstalled(this, EventArgs.Empty);
+            }
+            else if (UpToDate != null)
+                UpToDate(this, new SuccessArgs());
         }
 
         public void BeginInit()

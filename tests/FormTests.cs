@@ -140,6 +140,30 @@ namespace FENRAVEL.Tests
         }
 
         [Fact]
+        public void TheUpdateCheckOffersOnlyAVersionAboveTheProgramsOwn()
+        {
+            string offer = Path.GetTempFileName();
+            wyDay.Controls.AutomaticUpdater.VersionFile = offer;
+            try
+            {
+                foreach (string version in new[] { "1.0.1.0", "1.0.0.0" })
+                {
+                    File.WriteAllText(offer, version);
+                    using (var ui = new FormHarness())
+                    {
+                        ui.Click("button7_Click");
+                        Assert.Equal(version == "1.0.1.0", ui.Get<Label>("label_update_info").Visible);
+                        Assert.Equal(version == "1.0.0.0", ui.Get<Label>("label_update_info_brak").Visible);
+                    }
+                }
+            }
+            finally
+            {
+                wyDay.Controls.AutomaticUpdater.VersionFile = null;
+            }
+        }
+
+        [Fact]
         public void ASplashOf122x32IsShownConvertedInThePreview()
         {
             string path = Path.GetTempFileName() + ".bmp";

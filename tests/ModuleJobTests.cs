@@ -174,7 +174,7 @@ namespace FENRAVEL.Tests
         }
 
         [Fact]
-        public void TheHidDebugPanelListsReceivedReportsAndTheUpdateCheckReportsUpToDate()
+        public void TheHidDebugPanelListsReceivedReportsAndSendsTheSelectedOne()
         {
             using (var ui = new FormHarness(FormHarness.Module()))
             {
@@ -188,10 +188,6 @@ namespace FENRAVEL.Tests
                 ui.Until(() => list.Items.Cast<string>().Any(line => line.StartsWith("01-00-01".Replace('-', ' '))));
                 ui.Click("button_HidDebugClearListBox_Click");
                 Assert.Empty(list.Items);
-
-                ui.Click("button7_Click");
-                Assert.True(ui.Get<Label>("label_update_info_brak").Visible);
-                Assert.False(ui.Get<Label>("label_update_info").Visible);
             }
         }
     }
