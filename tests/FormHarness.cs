@@ -22,6 +22,10 @@ namespace FENRAVEL.Tests
 
         public FormHarness(StandInDevice device = null)
         {
+            // Mono can crash when its finalizer thread loads assembly references while the window's
+            // resources are read here: the previous windows' finalizers run to the end first.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             standIn = device;
             WinUsbTransport.StandInEndpoint = device != null ? device.Start(0) : null;
             Form = new Main();
