@@ -27,10 +27,13 @@ namespace FENRAVEL.Tests
             GC.Collect();
             GC.WaitForPendingFinalizers();
             standIn = device;
-            WinUsbTransport.StandInEndpoint = device != null ? device.Start(0) : null;
+            WinUsbTransport.StandInEndpoint = null;
             Form = new Main();
             Form.Show();
             Application.DoEvents();
+            // Reached only now, so that the window's own bootloader timer cannot open the modal
+            // recovery dialog before a test is ready to answer it.
+            WinUsbTransport.StandInEndpoint = device != null ? device.Start(0) : null;
         }
 
         public object Call(string name, params object[] args)
@@ -92,7 +95,7 @@ namespace FENRAVEL.Tests
         /// <summary>
         /// Clicks handler, which opens the update dialog; in it, start is called until it has
         /// clicked, the driver step is answered with Install, and the dialog closes when the run
-        /// ends (or is cancelled after 40 s).
+        /// ends (or, cancelling the run, after 40 s).
         /// </summary>
         public FirmwareUpdateSession InUpdateDialog(string handler, Func<FirmwareUpdateForm, bool> start)
         {
@@ -106,12 +109,12 @@ namespace FENRAVEL.Tests
                     var form = open as FirmwareUpdateForm;
                     if (form == null)
                         continue;
-                    if (session == null)
+                    if (session == null && watch.ElapsedMilliseconds < 40000)
                     {
                         if (start(form))
                             session = (FirmwareUpdateSession)typeof(FirmwareUpdateForm).GetField("session", Any).GetValue(form);
                     }
-                    else if (!session.IsInProgress || watch.ElapsedMilliseconds > 40000)
+                    else if (session == null || !session.IsInProgress || watch.ElapsedMilliseconds > 40000)
                         form.Close();
                     else if (session.Phase == FirmwareUpdatePhase.NeedsDriver)
                         ClickIn(form, "buttonDriver_Click");
