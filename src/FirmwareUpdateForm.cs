@@ -300,6 +300,9 @@ namespace FENRAVEL
             // Session_Finished removes itself when the run ends, so each Start adds exactly one
             // subscription.
             session.Changed += Session_Finished;
+            // A run that already ended before the subscription is handled here.
+            FirmwareUpdatePhase phase = session.Phase;
+            if (phase == FirmwareUpdatePhase.Done || phase == FirmwareUpdatePhase.Failed) Session_Finished();
             UpdateView();
         }
 
