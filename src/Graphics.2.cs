@@ -12,7 +12,7 @@ namespace FENRAVEL
     {
         /// <summary>
         /// Returns 1 on success and 0 on a size mismatch. The source bitmap opened from the path is
-        /// never disposed here.
+        /// disposed before returning.
         /// </summary>
         public static int Bitmap122x32CovertToBinary(string bitmapPath, out Bitmap bitmapConverted)
         {
@@ -22,6 +22,7 @@ namespace FENRAVEL
             if (bitmap.Width != 122 || bitmap.Height != 32)
             {
                 bitmapConverted = new Bitmap(122, 32);
+                bitmap.Dispose();
                 return 0;
             }
             Rectangle rect = new Rectangle(0, 0, bitmap.Width, bitmap.Height);
@@ -46,6 +47,8 @@ namespace FENRAVEL
             Marshal.Copy(rgbValuesBinarized, 0, ptr, bytes);
             bitmap24bpp.UnlockBits(bmpData);
             bitmapConverted = new Bitmap(bitmap24bpp, 122, 32);
+            bitmap24bpp.Dispose();
+            bitmap.Dispose();
             return 1;
         }
 
@@ -59,6 +62,7 @@ namespace FENRAVEL
             if (bitmap.Width != 256 || bitmap.Height != 64)
             {
                 bitmapConverted = new Bitmap(256, 64);
+                bitmap.Dispose();
                 return 0;
             }
             Rectangle rect = new Rectangle(0, 0, bitmap.Width, bitmap.Height);
@@ -70,14 +74,14 @@ namespace FENRAVEL
             byte[] rgbValuesGray = new byte[bytes];
             Marshal.Copy(ptr, rgbValuesGray, 0, bytes);
 
-            // Each pixel is three bytes in B, G, R order, so the 0.3 weight falls on blue and the
-            // 0.11 weight on red. The weights sum to 1.0, so the result stays within 0 to 255.
+            // Each pixel is three bytes in B, G, R order, so the 0.11 weight falls on blue and the
+            // 0.3 weight on red. The weights sum to 1.0, so the result stays within 0 to 255.
             for (int counter = 0; counter < rgbValuesGray.Length; counter += 3)
             {
                 byte rgbColor =
-                    (byte)(rgbValuesGray[counter] * 0.3 +
+                    (byte)(rgbValuesGray[counter] * 0.11 +
                            rgbValuesGray[counter + 1] * 0.59 +
-                           rgbValuesGray[counter + 2] * 0.11);
+                           rgbValuesGray[counter + 2] * 0.3);
                 rgbValuesGray[counter] = rgbColor;
                 rgbValuesGray[counter + 1] = rgbColor;
                 rgbValuesGray[counter + 2] = rgbColor;
@@ -85,6 +89,8 @@ namespace FENRAVEL
             Marshal.Copy(rgbValuesGray, 0, ptr, bytes);
             bitmap24bpp.UnlockBits(bmpData);
             bitmapConverted = new Bitmap(bitmap24bpp, 256, 64);
+            bitmap24bpp.Dispose();
+            bitmap.Dispose();
             return 1;
         }
 
@@ -96,6 +102,7 @@ namespace FENRAVEL
             if (bitmap.Width > 256 || bitmap.Height > 64)
             {
                 bitmapConverted = new Bitmap(256, 64);
+                bitmap.Dispose();
                 return 0;
             }
             Rectangle rect = new Rectangle(0, 0, bitmap.Width, bitmap.Height);
@@ -107,14 +114,16 @@ namespace FENRAVEL
             byte[] rgbValuesGray = new byte[bytes];
             Marshal.Copy(ptr, rgbValuesGray, 0, bytes);
 
-            // The bound stops one pixel early, so the last pixel of the buffer keeps its colour.
-            // It also keeps the counter+2 index inside the array.
-            for (int counter = 0; counter < rgbValuesGray.Length - 3; counter += 3)
+            // Rows are walked through Stride, so padding bytes are skipped and every pixel is
+            // converted. Pixels are in B, G, R order.
+            for (int row = 0; row < bitmap24bpp.Height; row++)
+            for (int col = 0; col < bitmap24bpp.Width; col++)
             {
+                int counter = row * bmpData.Stride + col * 3;
                 byte rgbColor =
-                    (byte)(rgbValuesGray[counter] * 0.3 +
+                    (byte)(rgbValuesGray[counter] * 0.11 +
                            rgbValuesGray[counter + 1] * 0.59 +
-                           rgbValuesGray[counter + 2] * 0.11);
+                           rgbValuesGray[counter + 2] * 0.3);
                 rgbValuesGray[counter] = rgbColor;
                 rgbValuesGray[counter + 1] = rgbColor;
                 rgbValuesGray[counter + 2] = rgbColor;
@@ -122,6 +131,8 @@ namespace FENRAVEL
             Marshal.Copy(rgbValuesGray, 0, ptr, bytes);
             bitmap24bpp.UnlockBits(bmpData);
             bitmapConverted = new Bitmap(bitmap24bpp, bitmap.Width, bitmap.Height);
+            bitmap24bpp.Dispose();
+            bitmap.Dispose();
             return 1;
         }
 
@@ -269,6 +280,7 @@ namespace FENRAVEL
                 }
             }
             imgSource.UnlockBits(bmpData);
+            imgSource.Dispose();
             return new List<byte>(bytesBitMap);
         }
 
@@ -287,11 +299,12 @@ namespace FENRAVEL
             byte[] rgbValues = new byte[bytes];
             Marshal.Copy(ptr, rgbValues, 0, bytes);
             imgSource.UnlockBits(bmpData);
+            imgSource.Dispose();
             byte[] bytesBitMap = new byte[256 * 64 / 2];
             for (int i = 0; i < bytesBitMap.Length; i++)
                 bytesBitMap[i] = 0;
-            // The "- 6" bound skips the final pixel pair, so the last output byte stays 0.
-            for (int counter = 0; counter < rgbValues.Length - 6; counter += 6)
+            // The bound includes the final pixel pair, so every output byte is written.
+            for (int counter = 0; counter <= rgbValues.Length - 6; counter += 6)
             {
                 byte pixel1 = rgbValues[counter];
                 byte pixel2 = rgbValues[counter + 3];
@@ -306,8 +319,8 @@ namespace FENRAVEL
         }
 
         /// <summary>
-        /// The output size is width*height/2, so an odd pixel count drops the last half-pixel. This
-        /// assumes each row is exactly width*3 bytes with no Stride padding.
+        /// The output size is width*height/2, so an odd pixel count drops the last half-pixel. Rows
+        /// are read through Stride, so padding bytes are skipped.
         /// </summary>
         public static List<byte> ConvertBitmapToByteList(Bitmap imgBitmapSource)
         {
@@ -320,21 +333,23 @@ namespace FENRAVEL
             byte[] rgbValues = new byte[bytes];
             Marshal.Copy(ptr, rgbValues, 0, bytes);
             imgSource.UnlockBits(bmpData);
+            imgSource.Dispose();
             int bytesBitMapSize = bmpData.Width * bmpData.Height / 2;
             byte[] bytesBitMap = new byte[bytesBitMapSize];
             for (int i = 0; i < bytesBitMapSize; i++)
                 bytesBitMap[i] = 0;
-            // There is no "- 6" bound here. When the byte count is not a multiple of 6, counter+3
-            // can read past the end.
-            for (int counter = 0; counter < rgbValues.Length; counter += 6)
+            // Each output byte packs two consecutive pixels, located through Stride.
+            for (int pair = 0; pair < bytesBitMapSize; pair++)
             {
-                byte pixel1 = rgbValues[counter];
-                byte pixel2 = rgbValues[counter + 3];
+                int p1 = pair * 2;
+                int p2 = p1 + 1;
+                byte pixel1 = rgbValues[(p1 / bmpData.Width) * bmpData.Stride + (p1 % bmpData.Width) * 3];
+                byte pixel2 = rgbValues[(p2 / bmpData.Width) * bmpData.Stride + (p2 % bmpData.Width) * 3];
                 pixel1 = (byte)(15 - (pixel1 / 0x10));
                 pixel2 = (byte)(15 - (pixel2 / 0x10));
 
                 byte combinedTwoPixels = (byte)(pixel1 * 0x10 + pixel2);
-                bytesBitMap[counter / 6] = combinedTwoPixels;
+                bytesBitMap[pair] = combinedTwoPixels;
             }
             return new List<byte>(bytesBitMap);
         }        
