@@ -149,7 +149,7 @@ namespace FENRAVEL
             int msAdd = 100;
             int recordPerSecond = 1;
             int secondCompare = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Second;
-            for (int dataCnt = 0; dataCnt < dataSize - 22; dataCnt += 22)
+            for (int dataCnt = 0; dataCnt <= dataSize - 22; dataCnt += 22)
             {
                 // Reading starts at the write position, which is the oldest record, and wraps to
                 // the buffer start when it passes the end.
@@ -213,9 +213,9 @@ namespace FENRAVEL
                     {
                         timeStart = true;
                         // The loop restarts from the oldest record once the first event is found,
-                        // so data before it is exported with the right channels. Because of the
-                        // loop increment, the rescan begins at record 1, not 0.
-                        dataCnt = 0;
+                        // so data before it is exported with the right channels. With the loop
+                        // increment, the rescan begins at record 0.
+                        dataCnt = -22;
                     }
                 }
                 else
@@ -293,7 +293,7 @@ namespace FENRAVEL
             if (flashAddrCur > LOGGER_FLASH_START_ADDR)
                 flashOffset = flashAddrCur - LOGGER_FLASH_START_ADDR;
 
-            for (int dataCnt = 0; dataCnt < dataSize - 22; dataCnt += 22)
+            for (int dataCnt = 0; dataCnt <= dataSize - 22; dataCnt += 22)
             {
                 int dataOffset = (int)(dataCnt + flashOffset);
                 if (dataOffset > dataSize - 22)
