@@ -314,22 +314,22 @@ namespace FENRAVEL
                 // monochrome resource, so the device always receives a 122x32 logo.
                 if (pictureBox_powitanie.Image.Width == 122 && pictureBox_powitanie.Image.Height == 32)
                 {
-                    settings.splashLogo122x32 = Graphics.ConvertBitmap122x32toByteList(new Bitmap(pictureBox_powitanie.Image));
+                    using (Bitmap bmp = new Bitmap(pictureBox_powitanie.Image)) settings.splashLogo122x32 = Graphics.ConvertBitmap122x32toByteList(bmp);
                 }
                 else
                 {
-                    settings.splashLogo122x32 = Graphics.ConvertBitmap122x32toByteList(new Bitmap(Resources._122x32_monochrome));
+                    using (Bitmap bmp = new Bitmap(Resources._122x32_monochrome)) settings.splashLogo122x32 = Graphics.ConvertBitmap122x32toByteList(bmp);
                 }
                 // The 256x64 logo is filled in only when the Pro option is checked. Otherwise
                 // splashLogo256x64 and splashSaveWithSettingsFlag keep their previous values.
                 if (checkBox_utcompPro.Checked)
                 {
-                    // This condition checks the picture box's own size. When it does not match,
+                    // This condition checks the loaded image's size. When it does not match,
                     // the bundled grayscale bitmap is sent and splashSaveWithSettingsFlag is not
                     // touched.
-                    if (pictureBox_splash256x64.Width == 256 && pictureBox_splash256x64.Height == 64)
+                    if (pictureBox_splash256x64.Image.Width == 256 && pictureBox_splash256x64.Image.Height == 64)
                     {
-                        settings.splashLogo256x64 = Graphics.ConvertBitmap256x64toByteList(new Bitmap(pictureBox_splash256x64.Image));
+                        using (Bitmap bmp = new Bitmap(pictureBox_splash256x64.Image)) settings.splashLogo256x64 = Graphics.ConvertBitmap256x64toByteList(bmp);
                         if (checkBox_SplashSaveFlag.Checked)
                         {
                             settings.splashSaveWithSettingsFlag = true;
@@ -341,7 +341,7 @@ namespace FENRAVEL
                     }
                     else
                     {
-                        settings.splashLogo256x64 = Graphics.ConvertBitmap256x64toByteList(new Bitmap(Resources._256x64_grayscale_bitmap));
+                        using (Bitmap bmp = new Bitmap(Resources._256x64_grayscale_bitmap)) settings.splashLogo256x64 = Graphics.ConvertBitmap256x64toByteList(bmp);
                     }    
                 }
             }));
@@ -1071,7 +1071,7 @@ namespace FENRAVEL
                 {
                     if (pictureBox_imageCustom.Image != null)
                     {
-                        settings.customGraphics = Graphics.ConvertBitmapToByteList(new Bitmap(pictureBox_imageCustom.Image));
+                        using (Bitmap bmp = new Bitmap(pictureBox_imageCustom.Image)) settings.customGraphics = Graphics.ConvertBitmapToByteList(bmp);
                         if (settings.customGraphics.Count > 0)
                         {
                             string str = (textBox_flashStartAddress.Text);
