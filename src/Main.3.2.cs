@@ -551,9 +551,12 @@ namespace FENRAVEL
             }
 
             // The download asks for 65535 bytes, and this appends one zero byte so that the save
-            // dialog opens only when the image holds exactly 65536 bytes. Each click appends
-            // another byte.
-            device.dataIn.flashImage.Add(0);
+            // dialog opens only when the image holds exactly 65536 bytes. The byte is appended
+            // only while the image holds 65535 bytes.
+            if (device.dataIn.flashImage.Count == 65535)
+            {
+                device.dataIn.flashImage.Add(0);
+            }
 
             if (device.dataIn.flashImage.Count == 65536)
             {
