@@ -467,16 +467,19 @@ namespace FENRAVEL
                             // The picture box must hold an image, because its Width is read
                             // without a null check.
                             if ((pictureBox_powitanie.Image.Width == 122) && (pictureBox_powitanie.Image.Height == 32))
-                                settings.splashLogo122x32 = Graphics.ConvertBitmap122x32toByteList(new System.Drawing.Bitmap(pictureBox_powitanie.Image));
+                                using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(pictureBox_powitanie.Image))
+                                    settings.splashLogo122x32 = Graphics.ConvertBitmap122x32toByteList(bmp);
                             else
-                                settings.splashLogo122x32 = Graphics.ConvertBitmap122x32toByteList(new System.Drawing.Bitmap(Resources._122x32_monochrome));
+                                using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(Resources._122x32_monochrome))
+                                    settings.splashLogo122x32 = Graphics.ConvertBitmap122x32toByteList(bmp);
                             // Builds the 256x64 logo only when the checkbox is set. Otherwise
                             // splashLogo256x64 is not touched and keeps its earlier value.
                             if (checkBox_utcompPro.Checked)
                             {
-                                if ((pictureBox_splash256x64.Width == 256) && (pictureBox_splash256x64.Height == 64))
+                                if ((pictureBox_splash256x64.Image.Width == 256) && (pictureBox_splash256x64.Image.Height == 64))
                                 {
-                                    settings.splashLogo256x64 = Graphics.ConvertBitmap256x64toByteList(new System.Drawing.Bitmap(pictureBox_splash256x64.Image));
+                                    using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(pictureBox_splash256x64.Image))
+                                        settings.splashLogo256x64 = Graphics.ConvertBitmap256x64toByteList(bmp);
                                     // The save flag is written only on the branch that converts
                                     // the picture box. When the bundled grayscale resource is
                                     // used, splashSaveWithSettingsFlag keeps whatever it held
@@ -487,7 +490,8 @@ namespace FENRAVEL
                                         settings.splashSaveWithSettingsFlag = false;
                                 }
                                 else
-                                    settings.splashLogo256x64 = Graphics.ConvertBitmap256x64toByteList(new System.Drawing.Bitmap(Resources._256x64_grayscale_bitmap));
+                                    using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(Resources._256x64_grayscale_bitmap))
+                                        settings.splashLogo256x64 = Graphics.ConvertBitmap256x64toByteList(bmp);
                             }
                         }
                     );
@@ -1493,7 +1497,8 @@ namespace FENRAVEL
                             // flashStartAddress are not written and keep their earlier values.
                             if ((groupBox_flashGraphics.Visible == true) && (pictureBox_imageCustom.Image != null))
                             {
-                                settings.customGraphics = Graphics.ConvertBitmapToByteList(new System.Drawing.Bitmap(pictureBox_imageCustom.Image));
+                                using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(pictureBox_imageCustom.Image))
+                                    settings.customGraphics = Graphics.ConvertBitmapToByteList(bmp);
                                 if (settings.customGraphics.Count > 0)
                                 {
                                     // An optional "0x" prefix in either letter case is removed
