@@ -650,9 +650,10 @@ namespace FENRAVEL
             if (device.dataIn.flashImage == null)
                 return;
 
-            // A zero byte is appended before the size test. 65535 received bytes plus this one
-            // reach exactly 0x10000, and only then does the dialog open.
-            device.dataIn.flashImage.Add(0);
+            // A zero byte is appended once, only to 65535 received bytes, before the size test.
+            // They then reach exactly 0x10000, and only then does the dialog open.
+            if (device.dataIn.flashImage.Count == 0xFFFF)
+                device.dataIn.flashImage.Add(0);
             if (device.dataIn.flashImage.Count == 0x10000)// 65536 - hexdump too long
                 saveFileDialog_customImageBin.ShowDialog();
 
