@@ -191,8 +191,8 @@ namespace UtcompDfu
             // The three bytes are read separately, in this order; Identify compares them with
             // ExpectedSignature byte by byte.
             return new byte[] {
+                ReadByte(1, 48),
                 ReadByte(1, 49),
-                ReadByte(1, 50),
                 ReadByte(1, 96) };
         }
 

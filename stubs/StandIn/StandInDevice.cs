@@ -468,8 +468,8 @@ namespace StandIn
             if (group == 0 && index == 0) return 0x10; // bootloader version
             if (group == 0 && index == 1) return 0xDC;
             if (group == 0 && index == 2) return 0xFB;
-            if (group == 1 && index == 49) return 0x1E; // signature
-            if (group == 1 && index == 50) return 0x97;
+            if (group == 1 && index == 48) return 0x1E; // signature
+            if (group == 1 && index == 49) return 0x97;
             if (group == 1 && index == 96) return 0x82;
             return 0x00;
         }
