@@ -96,15 +96,14 @@ namespace FENRAVEL
                     //sta³a wtrysku gazu, z 5 miejscami po przecinku
                     textBox_lpgConst.Text = settings.injectionConstLpg.ToString("0.00000", CultureInfo.InvariantCulture);
                     // NumericUpDown.Value throws ArgumentOutOfRangeException when the value is
-                    // outside Minimum..Maximum. Both tank capacities share this try, so if the
-                    // petrol capacity is rejected, the LPG capacity is not written either. It
-                    // keeps its old value.
+                    // outside Minimum..Maximum. Each tank capacity is assigned on its own, so a
+                    // rejected capacity keeps its old value without stopping the other one.
                     try
                     {
                         //pojemnoœæ zbiornika benzyny
-                        numericUpDown_zbiornikPb.Value = settings.tankCapacityPb;
+                        SetValueKeepingPrevious(numericUpDown_zbiornikPb, settings.tankCapacityPb);
                         //pojemnoœæ zbiornika gazu
-                        numericUpDown_zbiornikLpg.Value = settings.tankCapacityLpg;
+                        SetValueKeepingPrevious(numericUpDown_zbiornikLpg, settings.tankCapacityLpg);
                     }
                     catch
                     {
@@ -670,17 +669,17 @@ namespace FENRAVEL
             GuiThreadSafe(
                 delegate
                 {
-                    // The three unit combos share one try. If the tacho units value is rejected,
-                    // the temperature and pressure units are not updated either.
+                    // Each unit combo is assigned on its own. A rejected value keeps that combo's
+                    // previous selection without stopping the others.
                     try
                     {
                         //jednostki licznika
-                        comboBox_jednostkiLicznik.SelectedIndex = settings.unitsTacho;
-                        comboBox_jednostkiTemperatury.SelectedIndex = settings.unitsTemperatures;
+                        SetIndexKeepingPrevious(comboBox_jednostkiLicznik, settings.unitsTacho);
+                        SetIndexKeepingPrevious(comboBox_jednostkiTemperatury, settings.unitsTemperatures);
                         // Pressure units are stored 1-based. A stored 0 becomes -1, which ComboBox
                         // accepts and shows as no selection rather than throwing. A stored 2
                         // selects item 1.
-                        comboBox_unitsPressure.SelectedIndex = settings.unitsPressure - 1;
+                        SetIndexKeepingPrevious(comboBox_unitsPressure, settings.unitsPressure - 1);
                     }
                     catch
                     {
@@ -748,24 +747,24 @@ namespace FENRAVEL
             GuiThreadSafe(
                 delegate
                 {
-                    // All acceleration and braking fields share one try. The first value that is
-                    // out of range stops every later assignment in the list, and those controls
-                    // keep their previous values.
+                    // Each acceleration and braking field is assigned on its own. A value that is
+                    // out of range keeps that control's previous value, and the later fields are
+                    // still loaded.
                     try
                     {
                         //przyspieszenia i hamowania
-                        numericUpDown_przyspieszenia1a.Value = settings.vssAccel1a;
-                        numericUpDown_przyspieszenia1b.Value = settings.vssAccel1b;
-                        numericUpDown_przyspieszenia2a.Value = settings.vssAccel2a;
-                        numericUpDown_przyspieszenia2b.Value = settings.vssAccel2b;
+                        SetValueKeepingPrevious(numericUpDown_przyspieszenia1a, settings.vssAccel1a);
+                        SetValueKeepingPrevious(numericUpDown_przyspieszenia1b, settings.vssAccel1b);
+                        SetValueKeepingPrevious(numericUpDown_przyspieszenia2a, settings.vssAccel2a);
+                        SetValueKeepingPrevious(numericUpDown_przyspieszenia2b, settings.vssAccel2b);
                         // The start of the third acceleration range is always shown as 0, whatever
                         // is stored.
                         numericUpDown_przyspieszenia3a.Value = 0;
                         // The end of the third range is stored in tens: a stored 10 shows as 100.
-                        numericUpDown_przyspieszenia3b.Value = settings.vssAccel3b * 10;
-                        numericUpDown_hamowania1.Value = settings.vssBrake1;
-                        numericUpDown_hamowania2.Value = settings.vssBrake2;
-                        numericUpDown_hamowania3.Value = settings.vssBrake3;
+                        SetValueKeepingPrevious(numericUpDown_przyspieszenia3b, settings.vssAccel3b * 10);
+                        SetValueKeepingPrevious(numericUpDown_hamowania1, settings.vssBrake1);
+                        SetValueKeepingPrevious(numericUpDown_hamowania2, settings.vssBrake2);
+                        SetValueKeepingPrevious(numericUpDown_hamowania3, settings.vssBrake3);
                     }
                     catch
                     {
@@ -2858,6 +2857,30 @@ namespace FENRAVEL
                     }
                 }
             );
+        }
+
+        // Assigns the value; a value outside Minimum..Maximum keeps the control's previous value.
+        private static void SetValueKeepingPrevious(NumericUpDown control, decimal value)
+        {
+            try
+            {
+                control.Value = value;
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+            }
+        }
+
+        // Assigns the index; an index outside the item list keeps the combo's previous selection.
+        private static void SetIndexKeepingPrevious(ComboBox control, int index)
+        {
+            try
+            {
+                control.SelectedIndex = index;
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+            }
         }
 
     }
