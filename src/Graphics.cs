@@ -30,6 +30,7 @@ namespace FENRAVEL
                     if (originalBitmap.Width != 122 || originalBitmap.Height != 32)
                     {
                         bitmapConverted = new Bitmap(122, 32);
+                        originalBitmap.Dispose();
                         return 0;
                     }
 
@@ -75,6 +76,8 @@ namespace FENRAVEL
                    
                     bitmapConverted = new Bitmap(clonedBitmap, 122, 32);
 
+                    clonedBitmap.Dispose();
+                    originalBitmap.Dispose();
                     return 1;
    
         }
@@ -90,6 +93,7 @@ namespace FENRAVEL
             if (originalBitmap.Width != 256 || originalBitmap.Height != 64)
             {
                 bitmapConverted = new Bitmap(256, 64);
+                originalBitmap.Dispose();
                 return 0;
             }
 
@@ -109,8 +113,8 @@ namespace FENRAVEL
             for (int i = 0; i < pixelValues.Length; i += 3)
             {
                 // The weights sum to 1, so the result stays in 0..255 and the cast truncates; 100,
-                // 150, 200 gives 30 + 88.5 + 22 = 140.5, stored as 140.
-                Byte colValue = (Byte)(pixelValues[i] * 0.3 + pixelValues[i + 1] * 0.59 + pixelValues[i + 2] * 0.11);
+                // 150, 200 (blue, green, red) gives 11 + 88.5 + 60 = 159.5, stored as 159.
+                Byte colValue = (Byte)(pixelValues[i] * 0.11 + pixelValues[i + 1] * 0.59 + pixelValues[i + 2] * 0.3);
                 pixelValues[i] = colValue;
                 pixelValues[i + 1] = colValue;
                 pixelValues[i + 2] = colValue;
@@ -123,6 +127,8 @@ namespace FENRAVEL
 
             bitmapConverted = new Bitmap(clonedBitmap, 256, 64);
 
+            clonedBitmap.Dispose();
+            originalBitmap.Dispose();
             return 1;
 
         }
@@ -140,6 +146,7 @@ namespace FENRAVEL
             if (originalBitmap.Width <= 0 || originalBitmap.Height <= 0 || originalBitmap.Width > 256 || originalBitmap.Height > 64 || ((originalBitmap.Width%2)!=0))
             {
                 bitmapConverted = new Bitmap(256, 64);
+                originalBitmap.Dispose();
                 return 0;
             }
 
@@ -169,7 +176,7 @@ namespace FENRAVEL
                     // For a 256-wide image the stride is 768, so pixel 5 of row 2 starts at 2 ×
                     // 768 + 15 = 1551.
                     int index = offset + x * 3;
-                    Byte colValue = (Byte)(pixelValues[index] * 0.3 + pixelValues[index + 1] * 0.59 + pixelValues[index + 2] * 0.11);
+                    Byte colValue = (Byte)(pixelValues[index] * 0.11 + pixelValues[index + 1] * 0.59 + pixelValues[index + 2] * 0.3);
                     pixelValues[index] = colValue;
                     pixelValues[index + 1] = colValue;
                     pixelValues[index + 2] = colValue;
@@ -182,6 +189,8 @@ namespace FENRAVEL
 
             bitmapConverted = new Bitmap(clonedBitmap, originalBitmap.Width, originalBitmap.Height);
 
+            clonedBitmap.Dispose();
+            originalBitmap.Dispose();
             return 1;
 
         }
@@ -404,6 +413,7 @@ namespace FENRAVEL
 
             imgSource.UnlockBits(bmpData);
 
+            imgSource.Dispose();
             return new List<Byte>(oledDataBuffer );
 
            
@@ -461,6 +471,7 @@ namespace FENRAVEL
 
             }
 
+            cloneBitmap.Dispose();
             return new List<Byte>(photobufferFor256x64);
         }
 
@@ -514,6 +525,7 @@ namespace FENRAVEL
                 }
             }
 
+            cloneBitmap.Dispose();
             return new List<Byte>(photobufferGreyScale);
         }
     }
