@@ -108,15 +108,10 @@ namespace FENRAVEL
                         textBox_vssConst.Text = settings.vssConst.ToString("0.0000", CultureInfo.InvariantCulture);
                         textBox_pbConst.Text = settings.injectionConstPb.ToString("0.00000", CultureInfo.InvariantCulture);
                         textBox_lpgConst.Text = settings.injectionConstLpg.ToString("0.00000", CultureInfo.InvariantCulture);
-                        try
-                        {
-                            // Both tanks share one try with an empty catch. If the petrol capacity
-                            // is outside the control's range, the LPG line never runs, so the LPG
-                            // box keeps its old value and no fallback is loaded for either.
-                            numericUpDown_zbiornikPb.Value = settings.tankCapacityPb;
-                            numericUpDown_zbiornikLpg.Value = settings.tankCapacityLpg;
-                        }
-                        catch { }
+                        // Each tank has its own try with an empty catch: a capacity outside the
+                        // control's range keeps that box's old value and the other is still loaded.
+                        try { numericUpDown_zbiornikPb.Value = settings.tankCapacityPb; } catch { }
+                        try { numericUpDown_zbiornikLpg.Value = settings.tankCapacityLpg; } catch { }
                         // Any positive value checks the box and zero clears it, so the exact
                         // non-zero level is not shown on this screen.
                         if (settings.vssNoiseReduction > 0) checkBox_vss_odklocanie.Checked = true;
@@ -704,20 +699,15 @@ namespace FENRAVEL
             }
             }));
 
-            // Units group. The three unit selections share one try with an empty catch. An
-            // out-of-range tachometer unit therefore skips both the temperature and the pressure
-            // units, which keep their old selections.
+            // Units group. Each unit selection has its own try with an empty catch, so an
+            // out-of-range unit keeps its old selection and the others are still loaded.
             Main.GuiThreadSafe(new System.Action(() =>{
-            try
-            {
-                comboBox_jednostkiLicznik.SelectedIndex = (int)settings.unitsTacho;
-            comboBox_jednostkiTemperatury.SelectedIndex = (int)settings.unitsTemperatures;
+            try { comboBox_jednostkiLicznik.SelectedIndex = (int)settings.unitsTacho; } catch { }
+            try { comboBox_jednostkiTemperatury.SelectedIndex = (int)settings.unitsTemperatures; } catch { }
             // Pressure units are stored one higher than the list position: 1 shows as 0 and 2 as
             // 1. A stored 0 gives -1, which a ComboBox accepts as no selection rather than
             // throwing.
-            comboBox_unitsPressure.SelectedIndex = settings.unitsPressure - 1;
-            }
-            catch { }
+            try { comboBox_unitsPressure.SelectedIndex = settings.unitsPressure - 1; } catch { }
             // Unlike the three units above, the clock unit has its own try and an explicit
             // fallback to position 0.
             try
@@ -776,29 +766,22 @@ namespace FENRAVEL
             }
             }));
 
-            // Acceleration and braking thresholds. All nine assignments share one try with an
-            // empty catch. The first rejected value stops the rest, which keep their previous
-            // values with no fallback.
+            // Acceleration and braking thresholds. Each assignment has its own try with an empty
+            // catch, so a rejected value keeps its previous value and the rest are still loaded.
             Main.GuiThreadSafe(new System.Action(() =>{
-            try
-            {
-
-                numericUpDown_przyspieszenia1a.Value = settings.vssAccel1a;
-                numericUpDown_przyspieszenia1b.Value = settings.vssAccel1b;
-                numericUpDown_przyspieszenia2a.Value = settings.vssAccel2a;
-                numericUpDown_przyspieszenia2b.Value = settings.vssAccel2b;
-                // The third acceleration start is always shown as 0; no stored field is read for
-                // it.
-                numericUpDown_przyspieszenia3a.Value = 0;
-                // The stored end value is multiplied by 10 for display: 10 shows as 100 and 25 as
-                // 250. The result must fit the control's range or this and the three braking lines
-                // below are skipped.
-                numericUpDown_przyspieszenia3b.Value = (Decimal)settings.vssAccel3b * 10;
-                numericUpDown_hamowania1.Value = settings.vssBrake1;
-                numericUpDown_hamowania2.Value = settings.vssBrake2;
-                numericUpDown_hamowania3.Value = settings.vssBrake3;
-            }
-            catch { }
+            try { numericUpDown_przyspieszenia1a.Value = settings.vssAccel1a; } catch { }
+            try { numericUpDown_przyspieszenia1b.Value = settings.vssAccel1b; } catch { }
+            try { numericUpDown_przyspieszenia2a.Value = settings.vssAccel2a; } catch { }
+            try { numericUpDown_przyspieszenia2b.Value = settings.vssAccel2b; } catch { }
+            // The third acceleration start is always shown as 0; no stored field is read for
+            // it.
+            try { numericUpDown_przyspieszenia3a.Value = 0; } catch { }
+            // The stored end value is multiplied by 10 for display: 10 shows as 100 and 25 as
+            // 250. A result outside the control's range keeps the old value.
+            try { numericUpDown_przyspieszenia3b.Value = (Decimal)settings.vssAccel3b * 10; } catch { }
+            try { numericUpDown_hamowania1.Value = settings.vssBrake1; } catch { }
+            try { numericUpDown_hamowania2.Value = settings.vssBrake2; } catch { }
+            try { numericUpDown_hamowania3.Value = settings.vssBrake3; } catch { }
             }));
 
             // Screen behaviour group. Only 1 and 0 are handled for the start screen; any other
