@@ -71,7 +71,7 @@ namespace FENRAVEL.Tests
             {
                 for (int x = 0; x < width; x++)
                     for (int y = 0; y < height; y++)
-                        bmp.SetPixel(x, y, (x + y) % 3 == 0 ? Color.Black : Color.FromArgb(x % 256, x % 256, x % 256));
+                        bmp.SetPixel(x, y, (x + y) % 3 == 0 ? Color.Black : x == 1 && y == 0 ? Color.Red : Color.FromArgb(x % 256, x % 256, x % 256));
                 bmp.Save(path, ImageFormat.Bmp);
             }
             return path;
@@ -90,6 +90,7 @@ namespace FENRAVEL.Tests
                 ui.Call("openFileDialog_splash256x64_FileOk", null, new CancelEventArgs());
                 var small = Graphics.ConvertBitmap122x32toByteList(new Bitmap(ui.Get<PictureBox>("pictureBox_powitanie").Image));
                 var large = Graphics.ConvertBitmap256x64toByteList(new Bitmap(ui.Get<PictureBox>("pictureBox_splash256x64").Image));
+                Assert.Equal(0xFB, large[0]);   // black, then pure red at grey 0.3 * 255 = 76
 
                 ui.Click("zapiszUstawieniaDoFENRAVELToolStripMenuItem_Click");
                 ui.Until(() => ui.Get<Panel>("panelMain").Enabled);
@@ -120,6 +121,21 @@ namespace FENRAVEL.Tests
                 ui.Click("button_downloadCustomGraphicsBin_Click");
                 ui.Until(() => ui.Device.dataIn.flashImage != null && ui.Device.dataIn.flashImage.Count == 0xFFFF);
                 Assert.Equal(graphics, ui.Device.dataIn.flashImage.Take(graphics.Length));
+
+                // Saving a second time, after the first dialog was cancelled, opens it again.
+                int opened = 0;
+                var cancel = new Timer { Interval = 200 };
+                cancel.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open != ui.Form) { opened++; open.Close(); return; }
+                };
+                cancel.Start();
+                ui.Click("button_saveImageCustomBin_Click");
+                ui.Click("button_saveImageCustomBin_Click");
+                cancel.Stop();
+                Assert.Equal(2, opened);
+                Assert.Equal(0x10000, ui.Device.dataIn.flashImage.Count);
             }
         }
 
