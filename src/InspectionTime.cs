@@ -65,11 +65,11 @@ namespace FENRAVEL
             int month = 0;
             int day = 0;
 
-            int fourYears = (int)(days / 365.25);
-            int fourYearsFurs = fourYears/ 4;
-            int yearsDiff = fourYears - fourYearsFurs;
-            int daysRemainder = days - ((fourYearsFurs) * 366) - (yearsDiff) * 365;
-            year = 2000 + fourYears;
+            int years = (int)(days / 365.25);
+            int leapYears = years/ 4;
+            int commonYears = years - leapYears;
+            int daysRemainder = days - ((leapYears) * 366) - (commonYears) * 365;
+            year = 2000 + years;
             // Takes the first month whose table entry reaches the remainder; for 425 the year is
             // 2001, the remainder 60, and 60 ≤ 90 at index 3 gives March, day 60 − 59 = 1.
             for (int i = 0; i <= 12; i++)
